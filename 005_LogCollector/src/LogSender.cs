@@ -1,0 +1,73 @@
+namespace LogCollector
+{
+    using System;
+    using System.Windows.Forms;
+    using NorraLio.Lib;
+    using Forms;
+
+    /// <summary>
+    /// This class sends logs to support mail
+    /// </summary>
+    public class LogSender
+    {
+        #region Properties
+        
+        private string MtFolderPath { get; set; }
+       
+        private string Email { get; set; }
+        #endregion
+
+        #region Constructor
+        public LogSender(string mtFolderPath, string email)
+        {
+            this.MtFolderPath = mtFolderPath;
+            this.Email = email;
+        }
+        #endregion
+        #region Methods
+
+        #region public
+
+        /// <summary>
+        /// Sends a mail message to the support service
+        /// </summary>
+        public void SendAllLogs(bool sendingLogs = false)
+        {      
+                // Three sources are listed in this order: terminal *.log files under MtFolderPath,
+                // *.txt files in the startup folder, and *.config and *.xml files in the startup
+                // folder.
+                PathFinder files = new MtPathFinder(MtFolderPath, "*.log");
+                PathFinder files1 = new PathFinder(new AttachmentInfo { Path = Application.StartupPath, ShowingName = "Application logs" }, "*.txt");
+                PathFinder configpath = new ConfigPathFinder(new AttachmentInfo { Path = Application.StartupPath, ShowingName = "Application config" }, "*.config", "*.xml");
+                var list = new System.Collections.Generic.List<PathFinder> {files, files1, configpath};
+	            // Subject and Name are left null, so those text boxes open empty.
+	            MailMessage message = new MailMessage
+	            {
+		            Email = this.Email,
+		            Message = "I have trouble with program or question",
+		            AddingLogs = sendingLogs
+	            };
+	            // ShowDialog blocks until the dialog closes. The handlers attached here take no
+	            // action.
+	            var logsSenderForm = new LogsSenderForm(list, message);
+	            logsSenderForm.SendSucceed +=LogSenderFormSendSucceed;
+	            logsSenderForm.FailSendEmail += LogSenderFormFailSendEmail;
+	            logsSenderForm.ShowDialog();
+        }
+
+        public static void SendMtLogs(int daysCount)
+        {
+        }
+        #endregion
+
+
+	    private static void LogSenderFormFailSendEmail(Exception exception)
+	    {
+	    }
+
+	    private static void LogSenderFormSendSucceed(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
+	    {
+	    }
+        #endregion
+    }
+}

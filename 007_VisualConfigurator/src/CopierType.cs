@@ -1,0 +1,12 @@
+namespace VisualConfigurator
+{
+    /// <summary>
+    /// Editions of the copier that the configurator can set up.
+    /// </summary>
+    public enum CopierType
+    {
+        Professional,
+        Free,
+        Multiaccount
+    }
+}
