@@ -161,14 +161,12 @@ public class EngineConfig
 			{
 				try
 				{
-					ConfigurationManager.AppSettings.Set(MtFolderCountParameterName, value.Count.ToString());
 					SetParameterValue(MtFolderCountParameterName, value.Count.ToString());
 
 					// Each entry saves the file separately. For example, 3 folders means 4 saves
 					// including the count.
 					for (int i = 0; i < value.Count; ++i)
 					{
-						ConfigurationManager.AppSettings.Set(MtFolderParameterName + i, value[i]);
 						SetParameterValue(MtFolderParameterName + i, value[i]);
 					}
 				}
@@ -190,7 +188,6 @@ public class EngineConfig
 		}
 		set
 		{
-			ConfigurationManager.AppSettings.Set(IsForexWebCopierParameterName, value.ToString());
 			SetParameterValue(IsForexWebCopierParameterName, value.ToString());
 		}
 	}
