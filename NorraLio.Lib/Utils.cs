@@ -27,5 +27,10 @@ namespace NorraLio.Lib
         {
             return dt.HasValue ? (long)(dt.Value - MtEpoch).TotalSeconds : 0;
         }
+
+        public static string GetOSName()
+        {
+            return Environment.OSVersion.VersionString + (Environment.Is64BitOperatingSystem ? " 64-bit" : " 32-bit");
+        }
     }
 }

@@ -33,13 +33,18 @@ namespace LogCollector
 
         #region Properties
 
-        private List<string> _logsPathes;
+        private readonly Dictionary<AttachmentInfo, List<string>> _logsPathes = new Dictionary<AttachmentInfo, List<string>>();
 
         public List<string> Archives { get; set; }
 
-        private List<string> LogsPathes
+        /// <summary>
+        /// The files collected for one entry. Entries may share a folder (the application's logs
+        /// and config), so each keeps its own files.
+        /// </summary>
+        private List<string> LogsPathes(AttachmentInfo entry)
         {
-            get { return _logsPathes ?? (_logsPathes = new List<string>()); }
+            if (!_logsPathes.ContainsKey(entry)) _logsPathes[entry] = new List<string>();
+            return _logsPathes[entry];
         }
 
         private int CountOfDay { get; set; }
@@ -67,7 +72,7 @@ namespace LogCollector
                     {
                         foreach (string extension in logsDirectoryPath.Extentions)
                         {
-                            LogsPathes.AddRange(GetLogsFiles(appLogs.Path, extension));
+                            LogsPathes(appLogs).AddRange(GetLogsFiles(appLogs.Path, extension));
                         }
                     }
                 }
@@ -87,7 +92,7 @@ namespace LogCollector
             {
                 // Unlike GetLogsFiles, a missing folder here throws DirectoryNotFoundException out
                 // of CollectLogs.
-                LogsPathes.AddRange(Directory.GetFiles(appLogs.Path, extention, SearchOption.AllDirectories));
+                LogsPathes(appLogs).AddRange(Directory.GetFiles(appLogs.Path, extention, SearchOption.AllDirectories));
             }
         }
 
@@ -95,10 +100,8 @@ namespace LogCollector
         {
             foreach (var folderlog in listOfLogs)
             {
-                foreach (var filelog in LogsPathes)
+                foreach (var filelog in LogsPathes(folderlog))
                 {
-                    // Prefix match: a file lands in the archive of every listed folder whose path
-                    // starts its directory.
                     if (Path.GetDirectoryName(filelog).StartsWith(folderlog.Path))
                     {
                         AddToArchive(filelog, folderlog.ShowingName, folderlog.Path);
@@ -191,7 +194,7 @@ namespace LogCollector
         {
             string res = "";
             res = file.Replace(parentDir, "");
-            var x = res.LastIndexOf('\\');
+            var x = res.LastIndexOf(Path.DirectorySeparatorChar);
             res = res.Substring(0, x);
             return res;
         }

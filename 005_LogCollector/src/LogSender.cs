@@ -12,15 +12,23 @@ namespace LogCollector
     {
         #region Properties
         
-        private string MtFolderPath { get; set; }
+        private System.Collections.Generic.List<string> MtFolderPaths { get; set; }
        
         private string Email { get; set; }
         #endregion
 
         #region Constructor
         public LogSender(string mtFolderPath, string email)
+            : this(new System.Collections.Generic.List<string> { mtFolderPath }, email)
         {
-            this.MtFolderPath = mtFolderPath;
+        }
+
+        /// <summary>
+        /// Collects the logs of each terminal folder; null or empty entries are skipped.
+        /// </summary>
+        public LogSender(System.Collections.Generic.List<string> mtFolderPaths, string email)
+        {
+            this.MtFolderPaths = mtFolderPaths;
             this.Email = email;
         }
         #endregion
@@ -33,13 +41,15 @@ namespace LogCollector
         /// </summary>
         public void SendAllLogs(bool sendingLogs = false)
         {      
-                // Three sources are listed in this order: terminal *.log files under MtFolderPath,
+                // Sources are listed in this order: terminal *.log files under each MT folder,
                 // *.txt files in the startup folder, and *.config and *.xml files in the startup
                 // folder.
-                PathFinder files = new MtPathFinder(MtFolderPath, "*.log");
+                var list = new System.Collections.Generic.List<PathFinder>();
+                foreach (string mtFolderPath in MtFolderPaths)
+                    if (!string.IsNullOrEmpty(mtFolderPath)) list.Add(new MtPathFinder(mtFolderPath, "*.log"));
                 PathFinder files1 = new PathFinder(new AttachmentInfo { Path = Application.StartupPath, ShowingName = "Application logs" }, "*.txt");
                 PathFinder configpath = new ConfigPathFinder(new AttachmentInfo { Path = Application.StartupPath, ShowingName = "Application config" }, "*.config", "*.xml");
-                var list = new System.Collections.Generic.List<PathFinder> {files, files1, configpath};
+                list.AddRange(new[] {files1, configpath});
 	            // Subject and Name are left null, so those text boxes open empty.
 	            MailMessage message = new MailMessage
 	            {
