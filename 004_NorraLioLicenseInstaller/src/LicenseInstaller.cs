@@ -7,7 +7,7 @@ using NorraLio.Lib.Interfaces;
 using Utils = NorraLio.Lib.Utils;
 
 namespace NorraLio.LicenseInstaller {
-	sealed class LicenseInstaller {
+	public sealed class LicenseInstaller {
 		public LicenseInstaller() {}
 
 		[DllImport("fcsys.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi)]
