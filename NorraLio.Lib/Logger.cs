@@ -5,7 +5,18 @@ namespace NorraLio.Lib
 {
     public enum LogMessageType
     {
+        Information,
+        Error,
         ERROR
+    }
+
+    /// <summary>
+    /// The older log kinds. Files that also use NorraLio.Lib.Forms name the message box's kind with
+    /// the alias `using MessageType = NorraLio.Lib.Forms.MessageType;`.
+    /// </summary>
+    public enum MessageType
+    {
+        ExceptionOccurred
     }
 
     /// <summary>
@@ -24,7 +35,17 @@ namespace NorraLio.Lib
 
         private readonly string filePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log.txt");
 
+        public void Log(string message)
+        {
+            Write(message);
+        }
+
         public void Log(string message, LogMessageType type)
+        {
+            Write(type + ": " + message);
+        }
+
+        public void Log(string message, MessageType type)
         {
             Write(type + ": " + message);
         }
@@ -32,6 +53,11 @@ namespace NorraLio.Lib
         public void LogException(Exception ex)
         {
             Write("Exception: " + ex);
+        }
+
+        public void LogException(Exception ex, string message)
+        {
+            Write("Exception: " + message + " " + ex);
         }
 
         private void Write(string line)

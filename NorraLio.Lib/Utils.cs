@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 
 namespace NorraLio.Lib
 {
@@ -26,6 +27,14 @@ namespace NorraLio.Lib
         public static long GetMtDateTime(DateTime? dt)
         {
             return dt.HasValue ? (long)(dt.Value - MtEpoch).TotalSeconds : 0;
+        }
+
+        /// <summary>
+        /// Whether the code runs in the forms designer rather than in the program.
+        /// </summary>
+        public static bool IsRealDesignMode
+        {
+            get { return LicenseManager.UsageMode == LicenseUsageMode.Designtime; }
         }
     }
 }

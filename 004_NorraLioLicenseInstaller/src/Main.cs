@@ -8,6 +8,7 @@ using NorraLio.Lib.EventsArgs;
 using NorraLio.Lib.LocalizableControls;
 using NorraLio.Lib.Localizator;
 using NorraLio.Lib.Forms;
+using MessageType = NorraLio.Lib.Forms.MessageType;
 using NorraLio.LicenseInstaller.ACWebServiceRef;
 using VisualConfigurator;
 

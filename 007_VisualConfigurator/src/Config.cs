@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using NorraLio.Lib;
 using NorraLio.Lib.Forms;
+using MessageType = NorraLio.Lib.Forms.MessageType;
 using NorraLio.Lib.Localizator;
 using VisualConfigurator.Forms.VisualExperts;
 using VisualConfigurator.Managers;

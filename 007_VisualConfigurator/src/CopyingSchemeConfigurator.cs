@@ -14,6 +14,7 @@ using VisualConfigurator.SerializeData;
 using Installer = VisualConfigurator.Installation.Installer;
 using NorraLio.Lib;
 using NorraLio.Lib.Forms;
+using MessageType = NorraLio.Lib.Forms.MessageType;
 using NorraLio.Lib.Localizator;
 using NorraLio.Installer.Common.UserControls;
 

@@ -4,6 +4,7 @@ namespace VisualConfigurator.Forms {
   using System.Windows.Forms.Metro;
   using NorraLio.Lib;
   using NorraLio.Lib.Forms;
+  using MessageType = NorraLio.Lib.Forms.MessageType;
   using NorraLio.Lib.Localizator;
   using VisualConfigurator.Managers;
   using VisualConfigurator.SerializeData;

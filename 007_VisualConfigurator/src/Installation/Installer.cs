@@ -8,6 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 using NorraLio.Lib;
 using NorraLio.Lib.Forms;
+using MessageType = NorraLio.Lib.Forms.MessageType;
 using NorraLio.Lib.Localizator;
 using NorraLio.Lib.Settings;
 using VisualConfigurator.Automate;

@@ -10,6 +10,7 @@ using NorraLio.Lib.Localizator;
 using MetroControls;
 using Microsoft.Win32;
 using NorraLio.Lib.Forms;
+using MessageType = NorraLio.Lib.Forms.MessageType;
 
 #endregion
 

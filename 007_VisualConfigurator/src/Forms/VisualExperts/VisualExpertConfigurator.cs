@@ -6,6 +6,7 @@ using System.ComponentModel;
 using NorraLio.Lib;
 using NorraLio.Lib.Controls;
 using NorraLio.Lib.Forms;
+using MessageType = NorraLio.Lib.Forms.MessageType;
 using NorraLio.Lib.Localizator;
 using VisualConfigurator.Managers;
 using VisualConfigurator.Properties;

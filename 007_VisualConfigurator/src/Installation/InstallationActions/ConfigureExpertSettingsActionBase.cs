@@ -5,6 +5,7 @@ using System.Threading;
 using System.Xml;
 using NorraLio.Lib;
 using NorraLio.Lib.Forms;
+using MessageType = NorraLio.Lib.Forms.MessageType;
 
 namespace VisualConfigurator.Installation.InstallationActions
 {

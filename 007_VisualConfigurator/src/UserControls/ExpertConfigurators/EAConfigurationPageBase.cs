@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorraLio.Lib;
 using NorraLio.Lib.Forms;
+using MessageType = NorraLio.Lib.Forms.MessageType;
 using NorraLio.Lib.LocalizableControls;
 using NorraLio.Lib.Logs;
 // ReSharper disable EmptyGeneralCatchClause

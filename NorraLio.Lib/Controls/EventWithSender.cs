@@ -1,0 +1,6 @@
+using System.Windows.Forms;
+
+namespace NorraLio.Controls
+{
+    public delegate void EventWithSender(Control sender);
+}
