@@ -68,7 +68,7 @@ namespace NorraLio.Lib.Forms
             };
             var buttons = new FlowLayoutPanel { FlowDirection = FlowDirection.RightToLeft, AutoSize = true, Dock = DockStyle.Bottom };
             buttons.Controls.AddRange(new Control[] { btnOk, btnNo, btnYes });
-            var body = new FlowLayoutPanel { AutoSize = true, Dock = DockStyle.Fill, MinimumSize = new Size(260, 50) };
+            var body = new FlowLayoutPanel { AutoSize = true, WrapContents = false, Dock = DockStyle.Fill, MinimumSize = new Size(260, 50) };
             body.Controls.AddRange(new Control[] { icon, message });
             Controls.Add(body);
             Controls.Add(buttons);
