@@ -43,14 +43,14 @@ namespace LogCollector
         {
             // The default is experts\logs. When an MQL4 folder exists, MQL4\Logs is used instead,
             // or its roaming copy if that was accessed more recently.
-            var logsPath = Path.Combine(this.MtPath, "experts\\logs");
+            var logsPath = Path.Combine(this.MtPath, "experts", "logs");
             if (Directory.Exists(Path.Combine(this.MtPath, "MQL4")))
             {
-                logsPath = Path.Combine(this.MtPath, @"MQL4\Logs");
+                logsPath = Path.Combine(this.MtPath, "MQL4", "Logs");
                 var roamingPath = Terminal.GetTerminalPathInRoamingFolder(this.MtPath);
                 if (roamingPath != null)
                 {
-                    var roamingLogsPath = Path.Combine(roamingPath, @"MQL4\Logs");
+                    var roamingLogsPath = Path.Combine(roamingPath, "MQL4", "Logs");
                     logsPath = this.GetNewerFolderPath(logsPath, roamingLogsPath);
                 }
             }

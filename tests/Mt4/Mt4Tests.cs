@@ -18,13 +18,7 @@ namespace ForexTradeCopier.Tests.Mt4
 
         public Mt4Tests()
         {
-            string stub = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "stubs", "mt4");
-            foreach (string file in Directory.GetFiles(stub, "*", SearchOption.AllDirectories))
-            {
-                string copy = Path.Combine(mtPath, file.Substring(stub.Length + 1));
-                Directory.CreateDirectory(Path.GetDirectoryName(copy));
-                File.Copy(file, copy);
-            }
+            StubTerminal.CopyTo(mtPath);
         }
 
         public void Dispose()

@@ -97,8 +97,8 @@ namespace ForexTradeCopier.Tests.OrdersEngine
             Directory.CreateDirectory(folder);
             string exe = Path.Combine(folder, "EngineConfigProgram.exe");
             File.Copy(typeof(EngineConfigProgram).Assembly.Location, exe);
-            foreach (var assembly in new[] { typeof(EngineConfig).Assembly, typeof(Utils).Assembly })
-                File.Copy(assembly.Location, Path.Combine(folder, Path.GetFileName(assembly.Location)));
+            foreach (string library in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
+                File.Copy(library, Path.Combine(folder, Path.GetFileName(library)));
 
             Run(exe, "set /mt4/A /mt4/B");
 
