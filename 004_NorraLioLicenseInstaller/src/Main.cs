@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Configuration;
 using System.Windows.Forms;
 using NorraLio.Lib;
-using NorraLio.Lib.EventsArgs;
 using NorraLio.Lib.LocalizableControls;
 using NorraLio.Lib.Localizator;
 using NorraLio.Lib.Forms;
@@ -244,6 +243,24 @@ How did you know about us:
 		}
 		private void Main_FormClosing(object sender, FormClosingEventArgs e) {
 			Application.Exit();
+		}
+		private void ShowWarningAboutMTRunning() {
+			new MagicMB("Please close all MetaTrader terminals and press Register again.", "", MessageType.Warning, -1, false).ShowDialog();
+		}
+		private void ShowRegistrationOkMessage() {
+			new MagicMB("The registration key was installed into the listed MetaTrader folders.", "", MessageType.Success, -1, false).ShowDialog();
+		}
+		private void ShowErrorMessage(string message) {
+			new MagicMB(message, "Error", MessageType.Error, -1, false).ShowDialog();
+		}
+		private void eSender_SendSucceed(object sender, AsyncCompletedEventArgs e) {
+			new MagicMB("Your key request was sent. The key will be mailed to you.", "", MessageType.Success, -1, false).ShowDialog();
+		}
+		private void eSender_SendFailed(object sender, AsyncCompletedEventArgs e) {
+			ShowErrorMessage("Your key request could not be sent (" + e.Error.Message + "). Please email it to " + LIGlobals.VendorEmail + ".");
+		}
+		private void eSender_SendProccesFailed(object sender, AsyncCompletedEventArgs e) {
+			eSender_SendFailed(sender, e);
 		}
 	}
 }
