@@ -224,11 +224,13 @@ namespace NorraLio.Lib
         }
 
         /// <summary>
-        /// True inside the test runner.
+        /// The maker's own test runs switched off the self-route refusal and the removal of the
+        /// opposite expert through this. No run here is such a run: the program and its tests
+        /// both go through those checks.
         /// </summary>
         public static bool IsTests
         {
-            get { return AppDomain.CurrentDomain.GetAssemblies().Any(assembly => assembly.GetName().Name.StartsWith("xunit")); }
+            get { return false; }
         }
 
         /// <summary>

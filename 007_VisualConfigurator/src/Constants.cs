@@ -1,6 +1,5 @@
 using System.IO;
 using System.Windows.Forms;
-using NorraLio.Installer.Common;
 
 namespace VisualConfigurator
 {

@@ -7,6 +7,9 @@ namespace VisualConfigurator
     {
         Professional,
         Free,
-        Multiaccount
+        Multiaccount,
+        // The editions that allow one receiver (SlavesManager.AddSlave).
+        ForexCopier,
+        EAExecuter
     }
 }

@@ -16,7 +16,6 @@ using NorraLio.Lib;
 using NorraLio.Lib.Forms;
 using MessageType = NorraLio.Lib.Forms.MessageType;
 using NorraLio.Lib.Localizator;
-using NorraLio.Installer.Common.UserControls;
 
 namespace VisualConfigurator
 {
@@ -311,7 +310,7 @@ namespace VisualConfigurator
         /// <returns>True if registred. Otherwise false.</returns>
         private bool IsRegistered()
         {
-            return UCProductAcivation.CheckRegistrationKey(Config.Instance.SerialKey, "fc2");
+            return UserControls.UcProductActivation.CheckRegistrationKey(Config.Instance.SerialKey, "fc2");
         }
 
         /// <summary>

@@ -9,8 +9,6 @@ using VisualConfigurator.Managers;
 using VisualConfigurator.SerializeData;
 using System.Security.Principal;
 using System.Threading;
-using VisualConfigurator.Enums;
-using NorraLio.Installer.Common;
 
 namespace VisualConfigurator
 {

@@ -40,7 +40,7 @@ namespace VisualConfigurator
             // MousePosition is in screen coordinates; convert it to the parent's client space
             // before ArrowManager adjusts it.
             Point point = parent.PointToClient(Control.MousePosition);
-            point = ArrowManager.Instance.GetArrowPoint(point);
+            point = SchemeManager.Instance.GetArrowPoint(point);
             return point;
         }
         /// <summary>

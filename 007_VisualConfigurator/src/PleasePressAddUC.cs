@@ -27,6 +27,12 @@ namespace VisualConfigurator
 
         public string DefaultValueForMessage { get; set; }
 
+        public RightToLeft MessageRightToLeft
+        {
+            get { return message.RightToLeft; }
+            set { message.RightToLeft = value; }
+        }
+
         /// <summary>
         /// The lookup happens at once and falls back to DefaultValueForMessage. Set the default
         /// before the ID.

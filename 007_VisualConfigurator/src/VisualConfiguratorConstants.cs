@@ -1,8 +1,6 @@
 using System.IO;
 using System.Windows.Forms;
-using Extensions;
 using NorraLio.Lib;
-using NorraLio.Lib.Settings;
 using VisualConfigurator.Forms;
 using VisualConfigurator.Forms.VisualExperts;
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using NorraLio.Lib.Localizator;
-using NorraLio.Lib.Utils;
+using static NorraLio.Lib.Utils;
 using VisualConfigurator.Managers;
 using VisualConfigurator.SerializeData;
 

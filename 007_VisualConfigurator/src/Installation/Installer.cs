@@ -10,8 +10,6 @@ using NorraLio.Lib;
 using NorraLio.Lib.Forms;
 using MessageType = NorraLio.Lib.Forms.MessageType;
 using NorraLio.Lib.Localizator;
-using NorraLio.Lib.Settings;
-using VisualConfigurator.Automate;
 using VisualConfigurator.Managers;
 
 namespace VisualConfigurator.Installation

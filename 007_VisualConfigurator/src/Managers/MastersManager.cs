@@ -12,7 +12,7 @@ namespace VisualConfigurator.Managers
     /// </summary>
     public class MastersManager
     {
-        private List<MasterData> Masters
+        private List<SourceData> Masters
         {
             get;
             set;
@@ -24,20 +24,28 @@ namespace VisualConfigurator.Managers
         }
         protected MastersManager()
         {
-            Masters = new List<MasterData>();
+            Masters = new List<SourceData>();
         }
 
         /// <summary>
         /// No duplicate check: adding the same entry twice stores it twice, and Remove drops only
         /// the first occurrence.
         /// </summary>
-        public void AddMaster(MasterData masterData, bool loadingData = false)
+        public void AddMaster(SourceData masterData, bool loadingData = false)
         {
             Masters.Add(masterData);
         }
-        public void Remove(MasterData expertData)
+        public void Remove(SourceData expertData)
         {
             Masters.Remove(expertData);
+        }
+        public int GetSourcesCount()
+        {
+            return Masters.Count;
+        }
+        public void Clear()
+        {
+            Masters.Clear();
         }
     }
 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using NorraLio.Installer.Common;
 using NorraLio.Lib.Annotations;
 using NorraLio.Lib.Forms;
 using NorraLio.Lib.Localizator;
@@ -11,7 +10,7 @@ namespace VisualConfigurator.Managers
 {
     public class SlavesManager
     {
-        private List<SlaveData> Slaves { get; set; }
+        private List<ReceiverData> Slaves { get; set; }
         [NotNull]
         private static SlavesManager _instance;
         public static SlavesManager Instance
@@ -20,13 +19,13 @@ namespace VisualConfigurator.Managers
         }
         protected SlavesManager()
         {
-            Slaves = new List<SlaveData>();
+            Slaves = new List<ReceiverData>();
         }
         /// <summary>
         /// The ForexCopier and EAExecuter editions allow one slave. A second add returns false.
         /// During loading the dialog is suppressed, but the add is still refused.
         /// </summary>
-        public bool AddSlave(SlaveData slaveData, bool loadingData = false)
+        public bool AddSlave(ReceiverData slaveData, bool loadingData = false)
         {
             if (Constants.CopierType == CopierType.ForexCopier || Constants.CopierType == CopierType.EAExecuter)
             {
@@ -38,9 +37,17 @@ namespace VisualConfigurator.Managers
             }
             Slaves.Add(slaveData); return true;
         }
-        public void Remove(SlaveData expertData)
+        public void Remove(ReceiverData expertData)
         {
             Slaves.Remove(expertData);
         }        
+        public int GetReceiversCount()
+        {
+            return Slaves.Count;
+        }
+        public void Clear()
+        {
+            Slaves.Clear();
+        }
     }
 }

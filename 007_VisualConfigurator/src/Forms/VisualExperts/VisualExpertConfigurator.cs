@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using NorraLio.Lib;
-using NorraLio.Lib.Controls;
 using NorraLio.Lib.Forms;
 using MessageType = NorraLio.Lib.Forms.MessageType;
 using NorraLio.Lib.Localizator;

@@ -15,17 +15,20 @@ namespace VisualConfigurator.Forms.VisualExperts
 
         private void InitializeComponent()
         {
+            this.mtLogo = new System.Windows.Forms.PictureBox();
             ((System.ComponentModel.ISupportInitialize)(this.mtLogo)).BeginInit();
             this.SuspendLayout();
             // 
-            // btnChangeParams
+            // pbSettings
             // 
-            this.btnChangeParams.Click += new System.EventHandler(this.BtnChangeParamsClick);
+            this.pbSettings.Click += new System.EventHandler(this.BtnChangeParamsClick);
             // 
-            // lblMt
+            // mtLogo
             // 
-            this.lblMt.Text = "Slave ";
-            this.lblMt.TextChanged += new System.EventHandler(this.lblMt_TextChanged);
+            this.mtLogo.Location = new System.Drawing.Point(3, 32);
+            this.mtLogo.Size = new System.Drawing.Size(46, 32);
+            this.mtLogo.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.mainPanel.Controls.Add(this.mtLogo);
             // 
             // VisualProcessor
             // 
@@ -41,5 +44,7 @@ namespace VisualConfigurator.Forms.VisualExperts
             this.ResumeLayout(false);
 
         }
+
+        private System.Windows.Forms.PictureBox mtLogo;
     }
 }

@@ -11,29 +11,33 @@ namespace VisualConfigurator.Forms.VisualExperts
     {
         /// <summary>
         /// Init runs while ExpertData is still the base's plain instance, so SetIcon finds no
-        /// SlaveData.
+        /// ReceiverData.
         /// </summary>
         public VisualProcessor()
         {
             InitializeComponent();
             Init();
-            ExpertData = new SlaveData();
+            ExpertData = new ReceiverData(true);
         }
 
         /// <summary>
         /// The settings dialog runs inside the constructor, before Init. A first-launch Cancel
         /// disposes the control before the caller receives it.
         /// </summary>
-        public VisualProcessor(SlaveData slaveData, bool showSettings = false)
+        public VisualProcessor(ReceiverData receiverData, bool showSettings = false)
         {
             InitializeComponent();
-            ExpertData = slaveData;
+            ExpertData = receiverData;
             if (showSettings)
             {
                 if(string.IsNullOrEmpty(ExpertData.MtPath))FirstLaunch=true;
                 ShowSettingsAndFillData();
             }
             Init();
+            if (_needAttachControl)
+            {
+                SchemeManager.Instance.AttachControl(this);
+            }
         }
 
         private void Init()
@@ -41,46 +45,91 @@ namespace VisualConfigurator.Forms.VisualExperts
             if (ExpertData != null)
             {
                 SetIcon();
-                if(!string.IsNullOrEmpty(ExpertData.ConfiguratorName)) lblMt.Text = ExpertData.ConfiguratorName;
+                SetLabelNameMT();
             }
         }
 
         /// <summary>
-        /// Only a Cancel on first launch removes the block. Any other result, including a later
-        /// Cancel, adopts the dialog's ExpertData and ends first-launch mode.
+        /// As in VisualProvider: on first launch the basic dialog decides (Cancel removes the box,
+        /// OK takes the defaults, Retry also opens the receiver settings, Ignore also restores the
+        /// routes of the account whose settings were copied); later only the receiver settings open.
         /// </summary>
         protected override void ShowSettingsAndFillData()
         {
-            ChangeParametersProcessor changeParametersForm =
-                new ChangeParametersProcessor((SlaveData) ExpertData,FirstLaunch);
-            if (changeParametersForm.ShowDialog() == DialogResult.Cancel && FirstLaunch)
+            if (FirstLaunch)
             {
-                SlavesManager.Instance.Remove((SlaveData) ExpertData);
-                ArrowManager.Instance.DetachControl(this);
-                Dispose();
+                var addMtForm = new BasicConfigurationForm(ExpertData);
+                if (addMtForm.ShowDialog() == DialogResult.Cancel)
+                {
+                    _needAttachControl = false;
+                    SlavesManager.Instance.Remove((ReceiverData) ExpertData);
+                    SchemeManager.Instance.DetachControl(this);
+                    Dispose();
+                    return;
+                }
+                ExpertData = addMtForm.ExpertData;
+                if (addMtForm.DialogResult == DialogResult.Retry)
+                {
+                    var customSettinsForm = new ReceiverCustomConfigurationForm(ExpertData as ReceiverData, false);
+                    customSettinsForm.ShowDialog();
+                    ExpertData = customSettinsForm.ExpertData;
+                }
+                else if (addMtForm.DialogResult == DialogResult.Ignore)
+                {
+                    LoadArrows(addMtForm.LoadedData);
+                }
+                CreateVisualControl();
+                OnSettingsChanged();
             }
             else
             {
-                FirstLaunch = false;
-                ExpertData = changeParametersForm.ExpertData;
-                var slaveData = ExpertData as SlaveData;
-                if (slaveData != null)
+                var cloned = (ExpertData as ReceiverData).Clone();
+                var customSettinsForm = new ReceiverCustomConfigurationForm(ExpertData as ReceiverData, true);
+                customSettinsForm.ShowDialog();
+                ExpertData = customSettinsForm.ExpertData;
+                CreateVisualControl();
+                if (!ExpertData.Equals(cloned))
                 {
-                    string configuratorName = slaveData.ConfiguratorName;
-                    // An empty name keeps the current label text.
-                    lblMt.Text = string.IsNullOrEmpty(configuratorName) ? lblMt.Text : configuratorName;
-                    SetIcon();
+                    OnSettingsChanged();
                 }
-                ArrowManager.Instance.RedrawArrows();
             }
+        }
+
+        /// <summary>
+        /// Draws to this box the routes that come into the receiver whose settings were copied.
+        /// </summary>
+        private void LoadArrows(ExpertData receiver)
+        {
+            if (receiver == null) return;
+
+            var sources = new System.Collections.Generic.List<ISupportArrow>();
+            foreach (var arrow in SchemeManager.Instance.ArrowList)
+            {
+                if (arrow.EndPoint.ExpertData.Equals(receiver))
+                {
+                    sources.Add(arrow.StartingPoint);
+                }
+            }
+            foreach (var source in sources)
+            {
+                SchemeManager.Instance.AddFinalArrow(source, this);
+            }
+        }
+
+        private void CreateVisualControl()
+        {
+            FirstLaunch = false;
+            SetIcon();
+            SetLabelNameMT();
+            SchemeManager.Instance.RedrawArrows();
         }
 
         private void SetIcon()
         {
-            var slaveData= ExpertData as SlaveData;
+            var slaveData= ExpertData as ReceiverData;
             if(slaveData!=null)
             {
-                mtLogo.Image = slaveData.IsReverseMode ? Resources.reverse_icon : Resources.tab_module_metatrader;
+                mtLogo.Image = slaveData.ReverseMode ? Resources.reverse_icon : Resources.tab_module_metatrader;
             }
 
         }
@@ -98,17 +147,12 @@ namespace VisualConfigurator.Forms.VisualExperts
 
         public override string ToString()
         {
-            return lblMt.Text;
+            return mainPanel.TextHeadline;
         }
 
         private void BtnChangeParamsClick(object sender, EventArgs e)
         {
             ShowSettingsAndFillData();
-        }
-
-        private void lblMt_TextChanged(object sender, EventArgs e)
-        {
-            ExpertData.ConfiguratorName = lblMt.Text;
         }
     }
 }

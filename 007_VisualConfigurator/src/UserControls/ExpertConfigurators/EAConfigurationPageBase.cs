@@ -6,7 +6,6 @@ using NorraLio.Lib;
 using NorraLio.Lib.Forms;
 using MessageType = NorraLio.Lib.Forms.MessageType;
 using NorraLio.Lib.LocalizableControls;
-using NorraLio.Lib.Logs;
 // ReSharper disable EmptyGeneralCatchClause
 
 namespace VisualConfigurator.UserControls.ExpertConfigurators

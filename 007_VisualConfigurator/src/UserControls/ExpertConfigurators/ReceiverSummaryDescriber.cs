@@ -33,7 +33,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
         {
             // The defaults are built once and shared by every method. Each method reads them and
             // never changes them.
-            _defaultReceiverData = new ReceiverData(isForDefaults: true);
+            _defaultReceiverData = new ReceiverData(initializeDefaultListValues: true);
         }
 
         public SummaryDescription GetDescriptionLotManagement(ReceiverData currentReceiverData)

@@ -62,7 +62,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
             var modal = new EditListForm(EditListForm.EditListType.Comment, _allowedComments, _disallowedComments);
             if (modal.ShowDialog() == DialogResult.OK)
             {
-                if (modal.ResultType == EditListForm.EditListResult.Allowed)
+                if (modal.ResultType == EditListForm.FilterType.AllowToCopy)
                 {
                     _allowedComments = modal.Collection;
                     _disallowedComments = new MqlCompatibleList();
@@ -100,7 +100,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
 
             if (modal.ShowDialog() == DialogResult.OK)
             {
-                if (modal.ResultType == EditListForm.EditListResult.Allowed)
+                if (modal.ResultType == EditListForm.FilterType.AllowToCopy)
                 {
                     _allowedSymbols = modal.Collection;
                     _disallowedSymbols = new MqlCompatibleList();
@@ -596,7 +596,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
             var modal = new EditListForm(EditListForm.EditListType.MagicNumber, _allowedMagicNumbers, _disallowedMagicNumbers);
             if (modal.ShowDialog() == DialogResult.OK)
             {
-                if (modal.ResultType == EditListForm.EditListResult.Allowed)
+                if (modal.ResultType == EditListForm.FilterType.AllowToCopy)
                 {
                     _allowedMagicNumbers = modal.Collection;
                     _disallowedMagicNumbers = new MqlCompatibleList();

@@ -1,3 +1,4 @@
+using VisualConfigurator.UserControls.ExpertConfigurators.SourceConfigurationControls;
 namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurationControls
 {
     partial class ReceiverConfigurationSummary

@@ -1,3 +1,4 @@
+using VisualConfigurator.UserControls.ExpertConfigurators.SourceConfigurationControls;
 using System;
 using System.Windows.Forms;
 using NorraLio.Lib.Localizator;

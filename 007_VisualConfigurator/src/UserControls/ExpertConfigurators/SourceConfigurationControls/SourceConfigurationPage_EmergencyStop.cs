@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using VisualConfigurator.SerializeData;
 using VisualConfigurator.UserControls.ExpertConfigurators;
-using VisualConfigurator.UserControls.SourceControls;
 
 namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfigurationControls {
   public partial class SourceConfigurationPage_EmergencyStop : SourceConfigurationPageBase, IEaConfigurationPage {

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using NorraLio.Installer.Common;
 using NorraLio.Lib;
 using VisualConfigurator.Managers;
 using VisualConfigurator.SerializeData;

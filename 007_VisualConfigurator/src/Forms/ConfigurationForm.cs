@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using NorraLio.Lib.Forms;
+using VisualConfigurator.SerializeData;
+using VisualConfigurator.UserControls;
+using VisualConfigurator.UserControls.ExpertConfigurators;
+
+namespace VisualConfigurator.Forms
+{
+    /// <summary>
+    /// A tabbed settings dialog: one tab per settings page, the first one for the terminal folder.
+    /// Save checks every shown page, then collects the pages into ExpertData.
+    /// </summary>
+    public class ConfigurationForm : Form
+    {
+        protected TabControl configurationPagesTabControl;
+        protected TabPage mtPathPage;
+        protected bool _showMtConfigurationPage = true;
+        private List<IEaConfigurationPage> _pages = new List<IEaConfigurationPage>();
+
+        public ExpertData ExpertData { get; set; }
+
+        public ConfigurationForm()
+        {
+            configurationPagesTabControl = new TabControl { Dock = DockStyle.Fill, Name = "configurationPagesTabControl" };
+            mtPathPage = new TabPage("MT4 terminal") { Name = "mtPathPage" };
+            mtPathPage.Controls.Add(new BaseMt4ConfigurationControl { Dock = DockStyle.Fill });
+            configurationPagesTabControl.Controls.Add(mtPathPage);
+
+            var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 40, FlowDirection = FlowDirection.RightToLeft };
+            var btnCancel = new Button { Text = "Cancel", Name = "btnCancel", Width = 100 };
+            var btnSave = new Button { Text = "Save", Name = "btnSave", Width = 100 };
+            btnCancel.Click += (sender, args) => { DialogResult = DialogResult.Cancel; Close(); };
+            btnSave.Click += BtnSaveClick;
+            buttons.Controls.Add(btnCancel);
+            buttons.Controls.Add(btnSave);
+
+            Controls.Add(configurationPagesTabControl);
+            Controls.Add(buttons);
+            ClientSize = new System.Drawing.Size(800, 680);
+            StartPosition = FormStartPosition.CenterParent;
+            Load += (sender, args) => { if (!_showMtConfigurationPage) configurationPagesTabControl.TabPages.Remove(mtPathPage); };
+        }
+
+        /// <summary>
+        /// Finds the settings pages on the tabs; call it once the tabs are built.
+        /// </summary>
+        protected void InitPagesCollection()
+        {
+            _pages = VisualConfiguratorUtils.GetAllControlsOfType<Control>(configurationPagesTabControl).OfType<IEaConfigurationPage>().ToList();
+        }
+
+        protected void FillDataTopages(ExpertData data)
+        {
+            ExpertData = data;
+            foreach (var page in _pages)
+                page.SetData(data);
+        }
+
+        /// <summary>
+        /// Collects the shown pages' values into ExpertData.
+        /// </summary>
+        protected void GetData()
+        {
+            foreach (var page in ShownPages())
+                ExpertData = page.GetData(ExpertData);
+        }
+
+        private IEnumerable<IEaConfigurationPage> ShownPages()
+        {
+            // A page whose tab was taken off the tab control is no longer under it.
+            return _pages.Where(page => VisualConfiguratorUtils.GetParentControlOfType<TabControl>((Control)page) != null);
+        }
+
+        private void BtnSaveClick(object sender, EventArgs e)
+        {
+            foreach (var page in ShownPages())
+            {
+                string reason;
+                if (!page.ValidateData(out reason))
+                {
+                    configurationPagesTabControl.SelectedTab = VisualConfiguratorUtils.GetParentControlOfType<TabPage>((Control)page);
+                    new MagicMB(reason).ShowDialog();
+                    return;
+                }
+            }
+            GetData();
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+    }
+}

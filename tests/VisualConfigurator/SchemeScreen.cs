@@ -1,0 +1,184 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorraLio.Lib;
+using NorraLio.Lib.Forms;
+using VisualConfigurator;
+using VisualConfigurator.Forms;
+using VisualConfigurator.Forms.VisualExperts;
+using VisualConfigurator.Managers;
+using VisualConfigurator.UserControls;
+
+namespace ForexTradeCopier.Tests.VisualConfigurator
+{
+    /// <summary>
+    /// The copying-scheme screen in a bare window, as the main window will host it, with fresh
+    /// managers, no last scheme and copies of the stand-in terminal (stubs/mt4) under a temporary
+    /// folder. Modal dialogs are answered by a timer that ticks in their message loop.
+    /// </summary>
+    internal sealed class SchemeScreen : IDisposable
+    {
+        public readonly string Root = Path.Combine(Path.GetTempPath(), "fc-scheme-" + Guid.NewGuid().ToString("N"));
+        public Form Host;
+        public CopyingSchemeConfigurator Screen;
+        private int terminals;
+
+        public SchemeScreen()
+        {
+            File.Delete(VisualConfiguratorConstants.LastSchemeFile);
+            Environment.SetEnvironmentVariable("APPDATA", Path.Combine(Root, "appdata"));
+            Start();
+        }
+
+        /// <summary>
+        /// Closes the screen and opens it again, as a restart of the program does.
+        /// </summary>
+        public void Start()
+        {
+            if (Host != null)
+                Host.Dispose();
+            foreach (var manager in new[] { typeof(SchemeManager), typeof(MastersManager), typeof(SlavesManager) })
+                manager.GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            Host = new Form { Width = 1120, Height = 640 };
+            Screen = new CopyingSchemeConfigurator { Dock = DockStyle.Fill };
+            Host.Controls.Add(Screen);
+            Host.Show();
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            Host.Dispose();
+            WaitDialogManager.HideWaitDialog();
+            File.Delete(VisualConfiguratorConstants.LastSchemeFile);
+            Directory.Delete(Root, true);
+        }
+
+        public string NewTerminal()
+        {
+            string stub = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "stubs", "mt4");
+            string mtPath = Path.Combine(Root, "mt" + ++terminals);
+            foreach (string file in Directory.GetFiles(stub, "*", SearchOption.AllDirectories))
+            {
+                string copy = Path.Combine(mtPath, file.Substring(stub.Length + 1));
+                Directory.CreateDirectory(Path.GetDirectoryName(copy));
+                File.Copy(file, copy);
+            }
+            return mtPath;
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            for (var type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                var field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (field != null)
+                    return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        public static void Call(object owner, string method, params object[] args)
+        {
+            owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
+        }
+
+        /// <summary>
+        /// Acts once on the next shown form of type T.
+        /// </summary>
+        public static void OnDialog<T>(Action<T> act) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, args) =>
+            {
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null)
+                    return;
+                timer.Dispose();
+                act(form);
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// Answers the next message box and keeps its text in the list.
+        /// </summary>
+        public static void Answer(List<string> texts, DialogResult answer = DialogResult.Yes)
+        {
+            OnDialog<MagicMB>(box =>
+            {
+                texts.Add(string.Join(" ", AllControls(box).OfType<Label>().Select(label => label.Text)));
+                box.DialogResult = answer;
+                box.Close();
+            });
+        }
+
+        /// <summary>
+        /// Chooses an item of the context menu the screen is about to show. Mono's menu runs a
+        /// loop of its own that ticks no timer, so a thread posts the choice into it; the menu is
+        /// Mono's PopUpWindow, found among Mono's native windows.
+        /// </summary>
+        public void ChooseInNextContextMenu(string item)
+        {
+            new System.Threading.Thread(() =>
+            {
+                System.Threading.Thread.Sleep(500);
+                Host.BeginInvoke((MethodInvoker)(() =>
+                {
+                    var hwnd = typeof(Form).Assembly.GetType("System.Windows.Forms.Hwnd");
+                    var windows = (System.Collections.IDictionary)hwnd.GetField("windows", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                    var popup = windows.Values.Cast<object>()
+                        .Select(window => Control.FromHandle((IntPtr)hwnd.GetProperty("Handle").GetValue(window, null)))
+                        .First(control => control != null && control.GetType().Name == "PopUpWindow" && control.Visible);
+                    popup.Hide();
+                    Field<Menu>(popup, "menu").MenuItems.Cast<MenuItem>().Single(menuItem => menuItem.Text == item).PerformClick();
+                }));
+            }).Start();
+        }
+
+        public static IEnumerable<Control> AllControls(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(AllControls(child)));
+        }
+
+        /// <summary>
+        /// Add source or Add receiver, with the terminal's folder and default settings.
+        /// </summary>
+        public VisualExpertConfigurator Add(bool source, string mtPath)
+        {
+            OnDialog<BasicConfigurationForm>(form =>
+            {
+                Field<BaseMt4ConfigurationControl>(form, "baseMt4ConfigurationControl1").MtPath = mtPath;
+                Field<Button>(form, "btnFinish").PerformClick();
+            });
+            Field<Button>(Screen, source ? "btnAddMasters" : "btnAddSlaves").PerformClick();
+            return Boxes(source).LastOrDefault();
+        }
+
+        public List<VisualExpertConfigurator> Boxes(bool source)
+        {
+            return Field<FlowLayoutPanel>(Screen, source ? "flpMasters" : "flpSlaves").Controls.OfType<VisualExpertConfigurator>().ToList();
+        }
+
+        /// <summary>
+        /// Presses the mouse in the gap beside one box and lets it go beside another, as a drag
+        /// from the first to the second.
+        /// </summary>
+        public void Drag(VisualExpertConfigurator from, VisualExpertConfigurator to)
+        {
+            Cursor.Position = Beside(from);
+            Call(SchemeManager.Instance, "DrawControl_OnMouseDown", Screen, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            Cursor.Position = Beside(to);
+            Call(SchemeManager.Instance, "DrawControl_OnMouseUp", Screen, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+        }
+
+        private static System.Drawing.Point Beside(VisualExpertConfigurator box)
+        {
+            var edge = box is VisualProvider ? box.Width + 20 : -20;
+            return box.PointToScreen(new System.Drawing.Point(edge, box.Height / 2));
+        }
+    }
+}
