@@ -741,7 +741,7 @@ namespace VisualConfigurator
             // After Add the new receiver is the last child; this moves it one place up, ahead of
             // the control that was last before it. When it is the only child the index is -1,
             // which WinForms treats as "move to the end", so it stays where it is.
-            flpSlaves.Controls.SetChildIndex(visualReceiver, flpSlaves.Controls.Count - 2);
+            flpSlaves.Controls.SetChildIndex(visualReceiver, Math.Max(0, flpSlaves.Controls.Count - 2)); // Mono refuses -1
             }
         }
 
@@ -758,7 +758,7 @@ namespace VisualConfigurator
             flpMasters.Controls.Add(visualSource);
             // Same reordering as for receivers: the new source moves to the second-to-last slot.
             // When it is the only source the index is -1, so it stays at the end.
-            flpMasters.Controls.SetChildIndex(visualSource, flpMasters.Controls.Count - 2);
+            flpMasters.Controls.SetChildIndex(visualSource, Math.Max(0, flpMasters.Controls.Count - 2)); // Mono refuses -1
         }
 
         /// <summary>

@@ -13,7 +13,9 @@ namespace ForexTradeCopier.Tests.OrdersEngine
     {
         public static void Main(string[] args)
         {
-            if (args.Length > 0 && args[0] == "set")
+            if (args.Length > 0 && args[0] == "apply")
+                global::ForexTradeCopier.Tests.VisualConfigurator.SchemeScreenTests.ApplyLastScheme();
+            else if (args.Length > 0 && args[0] == "set")
                 EngineConfig.Instance.MtFolderPathes = args.Skip(1).ToList();
             else
                 foreach (var path in EngineConfig.Instance.MtFolderPathes)

@@ -83,24 +83,46 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
 
         public static void Call(object owner, string method, params object[] args)
         {
-            owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
+            for (var type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                var found = type.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (found != null)
+                {
+                    found.Invoke(owner, args);
+                    return;
+                }
+            }
+            throw new MissingMethodException(method);
         }
 
         /// <summary>
-        /// Acts once on the next shown form of type T.
+        /// Acts once on the next shown form of type T (and of the type name given, if one is).
         /// </summary>
-        public static void OnDialog<T>(Action<T> act) where T : Form
+        public static void OnDialog<T>(Action<T> act, string typeName = null) where T : Form
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (sender, args) =>
             {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (typeName == null || f.GetType().Name == typeName));
                 if (form == null)
                     return;
                 timer.Dispose();
                 act(form);
             };
             timer.Start();
+        }
+
+        /// <summary>
+        /// Picks a file in the file dialog about to open, as a user types its name and presses
+        /// Open or Save in Mono's dialog.
+        /// </summary>
+        public static void ChooseFile(FileDialog dialog, string path)
+        {
+            OnDialog<Form>(form =>
+            {
+                Field<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                Field<Button>(dialog, "openSaveButton").PerformClick();
+            }, "DialogForm");
         }
 
         /// <summary>

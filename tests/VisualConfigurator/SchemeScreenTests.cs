@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -91,6 +93,147 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                 Assert.Same(receiverB, route.EndPoint);
                 Assert.Contains("cannot copy it's own trades", messages[1]);
                 Assert.Contains("infinite copying", messages[2]);
+            }
+        }
+
+        [Fact]
+        public void RemovingATerminalTakesItsRoutesAlongAndDeleteAllRelationsClearsABoxsRoutes()
+        {
+            using (var scheme = new SchemeScreen())
+            {
+                var source = scheme.Add(true, scheme.NewTerminal());
+                scheme.Add(false, scheme.NewTerminal());
+                var removed = scheme.Add(false, scheme.NewTerminal());
+                Assert.Equal(2, SchemeManager.Instance.ArrowList.Count);
+
+                SchemeScreen.Answer(new List<string>());
+                SchemeScreen.Call(removed, "PbCloseClick", null, System.EventArgs.Empty);
+
+                Assert.Single(scheme.Boxes(false));
+                Assert.Equal(1, SlavesManager.Instance.GetReceiversCount());
+                Assert.Single(((SourceData)source.ExpertData).Receivers);
+                Assert.Single(SchemeManager.Instance.ArrowList);
+
+                SchemeScreen.Call(source, "RemoveAllRelations", null, System.EventArgs.Empty);
+                Assert.Empty(SchemeManager.Instance.ArrowList);
+            }
+        }
+
+        [Fact]
+        public void SchemeSavedClearedAndLoadedBackAndTheLastOneRestoredOnTheNextStart()
+        {
+            using (var scheme = new SchemeScreen())
+            {
+                var source = scheme.Add(true, scheme.NewTerminal());
+                var receiver = scheme.Add(false, scheme.NewTerminal());
+                string file = Path.Combine(scheme.Root, "scheme.fc");
+                SchemeScreen.ChooseFile(SchemeScreen.Field<SaveFileDialog>(scheme.Screen, "saveFileDialog"), file);
+                scheme.Screen.SaveScheme();
+                Assert.Contains(receiver.ExpertData.Guid.ToString(), File.ReadAllText(file));
+
+                SchemeScreen.Answer(new List<string>());
+                SchemeManager.Instance.ClearScheme();
+                Assert.Empty(scheme.Boxes(true));
+                Assert.Empty(SchemeManager.Instance.ArrowList);
+                Assert.Equal(0, MastersManager.Instance.GetSourcesCount());
+
+                SchemeScreen.ChooseFile(SchemeScreen.Field<OpenFileDialog>(scheme.Screen, "openFileDialog"), file);
+                scheme.Screen.LoadScheme();
+                var route = Assert.Single(SchemeManager.Instance.ArrowList);
+                Assert.Equal(source.ExpertData.Guid, route.StartingPoint.ExpertData.Guid);
+                Assert.Equal(receiver.ExpertData.Guid, route.EndPoint.ExpertData.Guid);
+
+                // The main window saves the last scheme when it closes.
+                Config.Instance.SaveConfig(VisualConfiguratorConstants.LastSchemeFile);
+                scheme.Start();
+                Assert.Equal(source.ExpertData.Guid, scheme.Boxes(true).Single().ExpertData.Guid);
+                Assert.Equal(receiver.ExpertData.Guid, scheme.Boxes(false).Single().ExpertData.Guid);
+                Assert.Single(SchemeManager.Instance.ArrowList);
+            }
+        }
+
+        [Fact]
+        public void ApplyWritesEachTerminalsSettingsExpertAndChart()
+        {
+            using (var scheme = new SchemeScreen())
+            {
+                var messages = new List<string>();
+                string mtSource = scheme.NewTerminal(), mtReceiver = scheme.NewTerminal();
+                scheme.Add(true, mtSource);
+                SchemeScreen.Answer(messages);
+                scheme.Screen.ApplyScheme();
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(200);
+                Application.DoEvents();
+                scheme.Add(false, mtReceiver);
+
+                // Apply copies the experts from the Files folder beside the program, so a program
+                // of its own, with that folder, applies this scheme as its last one.
+                string program = Path.Combine(scheme.Root, "program");
+                Directory.CreateDirectory(Path.Combine(program, "Files"));
+                foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory).Concat(Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Files"))))
+                    File.Copy(file, file.Replace(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/'), program));
+                Config.Instance.SaveConfig(Path.Combine(program, "LastScheme.xml"));
+                var info = new ProcessStartInfo(Process.GetCurrentProcess().MainModule.FileName, "\"" + Path.Combine(program, "ForexTradeCopier.Tests.exe") + "\" apply") { UseShellExecute = false, RedirectStandardOutput = true };
+                info.EnvironmentVariables["MONO_IOMAP"] = "all";
+                string said;
+                using (var process = Process.Start(info))
+                {
+                    said = process.StandardOutput.ReadToEnd();
+                    process.WaitForExit();
+                }
+
+                Assert.Contains("at least one source terminal and at least one receiver terminal", messages.Single());
+                Assert.Contains("Configuration completed", said);
+                string config = File.ReadAllText(FilesOf(mtSource, "configSource.xml"));
+                Assert.Contains("<path>" + mtReceiver + "</path>", config);
+                Assert.Contains("<lotMultiplierForReceiver>1</lotMultiplierForReceiver>", config);
+                Assert.True(File.Exists(FilesOf(mtSource, "UpdateMasterSettings.txt")));
+                Assert.True(File.Exists(FilesOf(mtReceiver, "configReceiver.xml")));
+                Assert.True(File.Exists(FilesOf(mtReceiver, "UpdateSlaveSettings.txt")));
+                Assert.True(File.Exists(Path.Combine(mtSource, "MQL4", "Experts", "SourceEA.ex4")));
+                Assert.True(File.Exists(Path.Combine(mtReceiver, "MQL4", "Experts", "ReceiverEA.ex4")));
+                Assert.Single(Terminal.GetChartsByExpertName(mtReceiver, "ReceiverEA"));
+                Assert.Empty(Terminal.GetChartsByExpertName(mtReceiver, "SourceEA"));
+            }
+        }
+
+        /// <summary>
+        /// The program ApplyWritesEachTerminalsSettingsExpertAndChart starts: the scheme screen
+        /// with its last scheme, Apply pressed, and the message it ends with printed.
+        /// </summary>
+        public static void ApplyLastScheme()
+        {
+            var messages = new List<string>();
+            using (var host = new Form())
+            {
+                var screen = new CopyingSchemeConfigurator();
+                host.Controls.Add(screen);
+                host.Show();
+                SchemeScreen.Answer(messages);
+                screen.ApplyScheme();
+            }
+            Console.WriteLine(string.Join(Environment.NewLine, messages));
+        }
+
+        [Fact]
+        public void UnregisteredCopyRefusesAThirdSourceAndShowsItsDemoLimits()
+        {
+            using (var scheme = new SchemeScreen())
+            {
+                scheme.Add(true, scheme.NewTerminal());
+                scheme.Add(true, scheme.NewTerminal());
+                bool warned = false, limitsShown = false;
+
+                SchemeScreen.OnDialog<Warning>(warning => { warned = true; warning.Close(); });
+                SchemeScreen.Field<Button>(scheme.Screen, "btnAddMasters").PerformClick();
+                SchemeScreen.OnDialog<Demo>(demo => { limitsShown = true; demo.Close(); });
+                SchemeScreen.Call(scheme.Screen, "nsllSeeDemoLimitations_LinkClicked", null, null);
+
+                Assert.True(warned);
+                Assert.Equal(2, scheme.Boxes(true).Count);
+                Assert.True(SchemeScreen.Field<Control>(scheme.Screen, "pnDemo").Visible);
+                Assert.True(limitsShown);
             }
         }
     }
