@@ -30,7 +30,8 @@ namespace NorraLio.Lib
         }
 
         /// <summary>
-        /// Closes the window if it shows; from any thread.
+        /// Closes the window if it shows; from any thread. Disposed rather than closed: Mono
+        /// ignores Close on a window that a modal dialog opened after it has disabled.
         /// </summary>
         public static void HideWaitDialog()
         {
@@ -39,9 +40,9 @@ namespace NorraLio.Lib
             if (dialog == null || dialog.IsDisposed)
                 return;
             if (dialog.InvokeRequired)
-                dialog.BeginInvoke(new MethodInvoker(dialog.Close));
+                dialog.BeginInvoke(new MethodInvoker(dialog.Dispose));
             else
-                dialog.Close();
+                dialog.Dispose();
         }
     }
 }

@@ -35,6 +35,7 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
 
                 Assert.IsType<VisualProvider>(box);
                 Assert.Equal("Source #1", box.ExpertData.NameInScheme);
+                Assert.Equal("Source #1", SchemeScreen.Field<MetroControls.MetroPanelCategoryH>(box, "mainPanel").TextHeadline);
                 Assert.Equal(mt, box.ExpertData.MtPath);
                 Assert.Equal(1, MastersManager.Instance.GetSourcesCount());
                 Assert.True(File.Exists(FilesOf(mt, "UpdateHistoryOrders.txt")));

@@ -204,6 +204,8 @@ namespace VisualConfigurator.Forms.VisualExperts
         private void ControlLoad(object sender, EventArgs e)
         {
             label2.Text = Localizator.Instance.GetPhrase(145, "Settings");
+            // The screen names a new box after building it, so the headline is set again here.
+            SetLabelNameMT();
             // Only direct children and their own children are subscribed, so hovering over them
             // raises this control's MouseEnter. Deeper controls are not covered.
             foreach (Control elem in Controls)
