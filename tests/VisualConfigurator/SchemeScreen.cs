@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -178,6 +179,28 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
             });
             Field<Button>(Screen, source ? "btnAddMasters" : "btnAddSlaves").PerformClick();
             return Boxes(source).LastOrDefault();
+        }
+
+        /// <summary>
+        /// Applies the scheme and returns what was said. Apply copies the experts from the Files
+        /// folder beside the program, so a program of its own, with that folder, applies this
+        /// scheme as its last one (SchemeScreenTests.ApplyLastScheme).
+        /// </summary>
+        public string Apply()
+        {
+            string program = Path.Combine(Root, "program");
+            Directory.CreateDirectory(Path.Combine(program, "Files"));
+            foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory).Concat(Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Files"))))
+                File.Copy(file, file.Replace(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/'), program), true);
+            Config.Instance.SaveConfig(Path.Combine(program, "LastScheme.xml"));
+            var info = new ProcessStartInfo(Process.GetCurrentProcess().MainModule.FileName, "\"" + Path.Combine(program, "ForexTradeCopier.Tests.exe") + "\" apply") { UseShellExecute = false, RedirectStandardOutput = true };
+            info.EnvironmentVariables["MONO_IOMAP"] = "all";
+            using (var process = Process.Start(info))
+            {
+                string said = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                return said;
+            }
         }
 
         public List<VisualExpertConfigurator> Boxes(bool source)

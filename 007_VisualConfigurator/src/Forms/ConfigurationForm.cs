@@ -19,6 +19,8 @@ namespace VisualConfigurator.Forms
         protected TabPage mtPathPage;
         protected bool _showMtConfigurationPage = true;
         private List<IEaConfigurationPage> _pages = new List<IEaConfigurationPage>();
+        // The data the dialog was opened with: Save collects the pages into it, Cancel leaves it.
+        private ExpertData _data;
 
         public ExpertData ExpertData { get; set; }
 
@@ -33,6 +35,7 @@ namespace VisualConfigurator.Forms
             var btnCancel = new Button { Text = "Cancel", Name = "btnCancel", Width = 100 };
             var btnSave = new Button { Text = "Save", Name = "btnSave", Width = 100 };
             btnCancel.Click += (sender, args) => { DialogResult = DialogResult.Cancel; Close(); };
+            FormClosed += (sender, args) => { if (DialogResult != DialogResult.OK && _data != null) ExpertData = _data; };
             btnSave.Click += BtnSaveClick;
             buttons.Controls.Add(btnCancel);
             buttons.Controls.Add(btnSave);
@@ -40,6 +43,7 @@ namespace VisualConfigurator.Forms
             Controls.Add(configurationPagesTabControl);
             Controls.Add(buttons);
             ClientSize = new System.Drawing.Size(800, 680);
+            Text = "EA settings";
             StartPosition = FormStartPosition.CenterParent;
             Load += (sender, args) => { if (!_showMtConfigurationPage) configurationPagesTabControl.TabPages.Remove(mtPathPage); };
         }
@@ -54,18 +58,25 @@ namespace VisualConfigurator.Forms
 
         protected void FillDataTopages(ExpertData data)
         {
-            ExpertData = data;
+            ExpertData = _data = data;
             foreach (var page in _pages)
                 page.SetData(data);
         }
 
         /// <summary>
-        /// Collects the shown pages' values into ExpertData.
+        /// Collects the shown pages' values into a copy of the data the dialog was opened with, as
+        /// ExpertData (the Summary tab shows it).
         /// </summary>
         protected void GetData()
         {
+            ExpertData = Collect(_data is ReceiverData ? ((ReceiverData)_data).Clone() : (ExpertData)((ICloneable)_data).Clone());
+        }
+
+        private ExpertData Collect(ExpertData data)
+        {
             foreach (var page in ShownPages())
-                ExpertData = page.GetData(ExpertData);
+                data = page.GetData(data);
+            return data;
         }
 
         private IEnumerable<IEaConfigurationPage> ShownPages()
@@ -86,7 +97,7 @@ namespace VisualConfigurator.Forms
                     return;
                 }
             }
-            GetData();
+            ExpertData = _data = Collect(_data);
             DialogResult = DialogResult.OK;
             Close();
         }

@@ -1,6 +1,7 @@
 using System;
 using NorraLio.Lib;
 using System.Collections.Generic;
+using System.Linq;
 using NorraLio.Lib.Experts;
 using NorraLio.Lib.Localizator;
 using System.Xml.Serialization;
@@ -472,6 +473,20 @@ namespace VisualConfigurator.SerializeData
         public override string ToString()
         {
             return Utils.GetUserFriendlyListDescription(this, ", ");
+        }
+
+        /// <summary>
+        /// Two lists are equal when they hold the same items in the same order.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            var other = obj as MqlCompatibleList;
+            return other != null && this.SequenceEqual(other);
+        }
+
+        public override int GetHashCode()
+        {
+            return GetMqlString().GetHashCode();
         }
     }
 

@@ -255,14 +255,14 @@ namespace VisualConfigurator.SerializeData
             // Without this line the clone and the original would point at one Chart object.
             clone.Chart = new Chart(Chart.Path);
             
-            // The six filter lists are copied with CopyTo into the list properties the clone holds
-            // after MemberwiseClone.
-            this.AllowedComments.CopyTo(clone.AllowedComments);
-            this.DisallowedComments.CopyTo(clone.DisallowedComments);
-            this.AllowedSymbols.CopyTo(clone.AllowedSymbols);
-            this.DisallowedSymbols.CopyTo(clone.DisallowedSymbols);
-            this.AllowedMagicNumbers.CopyTo(clone.AllowedMagicNumbers);
-            this.DisallowedMagicNumbers.CopyTo(clone.DisallowedMagicNumbers);           
+            // The six filter lists are copied with CopyTo into new lists of the clone (after
+            // MemberwiseClone the clone shares the original's lists).
+            this.AllowedComments.CopyTo(clone.AllowedComments = new MqlCompatibleList());
+            this.DisallowedComments.CopyTo(clone.DisallowedComments = new MqlCompatibleList());
+            this.AllowedSymbols.CopyTo(clone.AllowedSymbols = new MqlCompatibleList());
+            this.DisallowedSymbols.CopyTo(clone.DisallowedSymbols = new MqlCompatibleList());
+            this.AllowedMagicNumbers.CopyTo(clone.AllowedMagicNumbers = new MqlCompatibleList());
+            this.DisallowedMagicNumbers.CopyTo(clone.DisallowedMagicNumbers = new MqlCompatibleList());           
 
             // The mapping list goes through its own Clone rather than CopyTo.
             clone.SymbolsMapping = this.SymbolsMapping.Clone();

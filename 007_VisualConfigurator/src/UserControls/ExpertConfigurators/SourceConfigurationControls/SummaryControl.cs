@@ -13,7 +13,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfiguratio
     public class SummaryControl : UserControl, ILocalizableControl
     {
         private readonly NewStyleLabel lblCaption = new NewStyleLabel { Location = new Point(0, 4), Size = new Size(250, 22) };
-        private readonly Label lblDescription = new Label { Location = new Point(255, 4), AutoSize = true, MaximumSize = new Size(300, 0) };
+        private readonly Label lblDescription = new Label { Location = new Point(255, 4), Size = new Size(300, 22) };
         private readonly NewStyleButton btnEdit = new NewStyleButton { BaseText = "Edit", Location = new Point(570, 0), Size = new Size(60, 28) };
         private SummaryDescription _summaryDescription;
 
@@ -38,6 +38,8 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfiguratio
             {
                 _summaryDescription = value;
                 lblDescription.Text = value == null ? string.Empty : value.Text;
+                // The text wraps within the label's width; the row grows with it.
+                lblDescription.Height = TextRenderer.MeasureText(lblDescription.Text, lblDescription.Font, new Size(lblDescription.Width, 0), TextFormatFlags.WordBreak).Height + 4;
             }
         }
 
