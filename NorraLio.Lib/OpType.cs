@@ -2,7 +2,8 @@ namespace NorraLio.Lib
 {
     /// <summary>
     /// An order operation as MetaTrader 4 numbers it (OP_BUY = 0 .. OP_SELLSTOP = 5), then the
-    /// task operations that only the copier's experts know.
+    /// task operations that only the copier's experts know. The orders grid names the same
+    /// operations Buy, Sell, .. and a market order MarketBuy/MarketSell (an executed buy/sell).
     /// </summary>
     public enum OpType
     {
@@ -17,6 +18,16 @@ namespace NorraLio.Lib
         OP_BUYEXECUTED,
         OP_SELLEXECUTED,
         OP_BUYPENDING,
-        OP_SELLPENDING
+        OP_SELLPENDING,
+        PendingStop,
+        PendingLimit,
+        Buy = OP_BUY,
+        Sell = OP_SELL,
+        BuyLimit = OP_BUYLIMIT,
+        SellLimit = OP_SELLLIMIT,
+        BuyStop = OP_BUYSTOP,
+        SellStop = OP_SELLSTOP,
+        MarketBuy = OP_BUYEXECUTED,
+        MarketSell = OP_SELLEXECUTED
     }
 }
