@@ -870,7 +870,7 @@ namespace ForexTradeCopier2
             // 
             resources.ApplyResources(this.ordersGrid1, "ordersGrid1");
             this.ordersGrid1.Name = "ordersGrid1";
-            this.ordersGrid1.TypeOfOrders = OrdersGrid.OrdersType.Current;
+            this.ordersGrid1.TypeOfOrders = OrdersGrid.OrdersType.OpenedOrders;
             // 
             // tpCopyingHistory
             // 
@@ -883,7 +883,7 @@ namespace ForexTradeCopier2
             // 
             resources.ApplyResources(this.ordersGrid2, "ordersGrid2");
             this.ordersGrid2.Name = "ordersGrid2";
-            this.ordersGrid2.TypeOfOrders = OrdersGrid.OrdersType.History;
+            this.ordersGrid2.TypeOfOrders = OrdersGrid.OrdersType.HistoryOrders;
             // 
             // statusStrip1
             // 

@@ -88,7 +88,7 @@ namespace Copier2Common.OrdersManagement
 		/// </summary>
 		public CurrentSourceOrders(OrdersGrid.OrdersType typeOfOrders)
 		{
-			if (typeOfOrders == OrdersGrid.OrdersType.OpenOrders)
+			if (typeOfOrders == OrdersGrid.OrdersType.OpenedOrders)
 			{
 				OrdersManager.Instance.OpenOrdersListChanged += new OrdersManager.OrdersListChangedDelegate(Update);
 			}
