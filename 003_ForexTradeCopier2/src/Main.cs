@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
-using NorraLio.Installer.Common.UserControls;
+using VisualConfigurator.UserControls;
 using NorraLio.Lib;
 using NorraLio.Lib.Localizator;
 using LogCollector;
@@ -108,7 +108,7 @@ namespace ForexTradeCopier2
         {
            // The online check runs only when the stored serial key passes the local check for
            // "fc2". An unregistered copy returns here and is never contacted about its key.
-           if(!UCProductAcivation.CheckRegistrationKey(Config.Instance.SerialKey, "fc2"))
+           if(!UcProductActivation.CheckRegistrationKey(Config.Instance.SerialKey, "fc2"))
                return;
 
             // Any exception in the check, including a network failure, is swallowed. The
