@@ -111,8 +111,7 @@ namespace ForexTradeCopier2.UserControls
 
                 for(int i = 0; i < value.Count - pos; i++)
                 {
-                    string column = value[pos];
-                    pos++;
+                    string column = value[pos + i];
                     gridOrders.DisplayLayout.Bands[1].Columns[column].Header.VisiblePosition = i;
                 }
             }
