@@ -18,15 +18,23 @@ namespace ForexTradeCopier.Tests.Mt4
 
         public LicenceServerTests()
         {
-            var info = new ProcessStartInfo("python3", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "stubs", "licence-server", "server.py") + "\" 0")
+            server = StartServer("0");
+            string port = server.StandardOutput.ReadLine().Substring("listening on ".Length);
+            File.WriteAllText(configFile,
+                "<configuration><appSettings><add key=\"LicenseServerUrl\" value=\"http://127.0.0.1:" + port + "/\" /></appSettings></configuration>");
+        }
+
+        /// <summary>
+        /// The stand-in on the port given (0: a free one); its first line says which.
+        /// </summary>
+        public static Process StartServer(string port)
+        {
+            var info = new ProcessStartInfo("python3", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "stubs", "licence-server", "server.py") + "\" " + port)
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true
             };
-            server = Process.Start(info);
-            string port = server.StandardOutput.ReadLine().Substring("listening on ".Length);
-            File.WriteAllText(configFile,
-                "<configuration><appSettings><add key=\"LicenseServerUrl\" value=\"http://127.0.0.1:" + port + "/\" /></appSettings></configuration>");
+            return Process.Start(info);
         }
 
         public void Dispose()

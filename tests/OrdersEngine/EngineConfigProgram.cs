@@ -15,6 +15,8 @@ namespace ForexTradeCopier.Tests.OrdersEngine
         {
             if (args.Length > 0 && args[0] == "apply")
                 global::ForexTradeCopier.Tests.VisualConfigurator.SchemeScreenTests.ApplyLastScheme();
+            else if (args.Length > 0 && args[0] == "main")
+                global::ForexTradeCopier.Tests.MainProgram.MainProgramTests.RunMainProgram();
             else if (args.Length > 0 && args[0] == "set")
                 EngineConfig.Instance.MtFolderPathes = args.Skip(1).ToList();
             else

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -25,9 +26,14 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
         public Form Host;
         public CopyingSchemeConfigurator Screen;
         private int terminals;
+        private readonly Func<Form> newHost;
 
-        public SchemeScreen()
+        /// <summary>
+        /// newHost builds the window holding the screen: a bare one if none is given.
+        /// </summary>
+        public SchemeScreen(Func<Form> newHost = null)
         {
+            this.newHost = newHost ?? (() => new Form { Width = 1120, Height = 640, Controls = { new CopyingSchemeConfigurator { Dock = DockStyle.Fill } } });
             File.Delete(VisualConfiguratorConstants.LastSchemeFile);
             Environment.SetEnvironmentVariable("APPDATA", Path.Combine(Root, "appdata"));
             Start();
@@ -42,9 +48,8 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                 Host.Dispose();
             foreach (var manager in new[] { typeof(SchemeManager), typeof(MastersManager), typeof(SlavesManager) })
                 manager.GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            Host = new Form { Width = 1120, Height = 640 };
-            Screen = new CopyingSchemeConfigurator { Dock = DockStyle.Fill };
-            Host.Controls.Add(Screen);
+            Host = newHost();
+            Screen = AllControls(Host).OfType<CopyingSchemeConfigurator>().Single();
             Host.Show();
             Application.DoEvents();
         }
@@ -54,7 +59,8 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
             Host.Dispose();
             WaitDialogManager.HideWaitDialog();
             File.Delete(VisualConfiguratorConstants.LastSchemeFile);
-            Directory.Delete(Root, true);
+            if (Directory.Exists(Root))
+                Directory.Delete(Root, true);
         }
 
         public string NewTerminal()
@@ -68,6 +74,34 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                 File.Copy(file, copy);
             }
             return mtPath;
+        }
+
+        /// <summary>
+        /// A copy of the test program with the experts beside it, under Root: a program of its
+        /// own, whose startup folder, where a program keeps its files, is not the test run's.
+        /// </summary>
+        public string CopyOfTestProgram()
+        {
+            string program = Path.Combine(Root, "program");
+            Directory.CreateDirectory(Path.Combine(program, "Files"));
+            foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory).Concat(Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Files"))))
+                File.Copy(file, file.Replace(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/'), program));
+            return program;
+        }
+
+        /// <summary>
+        /// Runs the copy with the command (EngineConfigProgram) and returns what it printed.
+        /// </summary>
+        public static string Run(string program, string command)
+        {
+            var info = new ProcessStartInfo(Process.GetCurrentProcess().MainModule.FileName, "\"" + Path.Combine(program, "ForexTradeCopier.Tests.exe") + "\" " + command) { UseShellExecute = false, RedirectStandardOutput = true };
+            info.EnvironmentVariables["MONO_IOMAP"] = "all";
+            using (var process = Process.Start(info))
+            {
+                string said = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                return said;
+            }
         }
 
         public static T Field<T>(object owner, string name)

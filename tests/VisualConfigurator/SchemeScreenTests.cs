@@ -170,19 +170,9 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
 
                 // Apply copies the experts from the Files folder beside the program, so a program
                 // of its own, with that folder, applies this scheme as its last one.
-                string program = Path.Combine(scheme.Root, "program");
-                Directory.CreateDirectory(Path.Combine(program, "Files"));
-                foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory).Concat(Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Files"))))
-                    File.Copy(file, file.Replace(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/'), program));
+                string program = scheme.CopyOfTestProgram();
                 Config.Instance.SaveConfig(Path.Combine(program, "LastScheme.xml"));
-                var info = new ProcessStartInfo(Process.GetCurrentProcess().MainModule.FileName, "\"" + Path.Combine(program, "ForexTradeCopier.Tests.exe") + "\" apply") { UseShellExecute = false, RedirectStandardOutput = true };
-                info.EnvironmentVariables["MONO_IOMAP"] = "all";
-                string said;
-                using (var process = Process.Start(info))
-                {
-                    said = process.StandardOutput.ReadToEnd();
-                    process.WaitForExit();
-                }
+                string said = SchemeScreen.Run(program, "apply");
 
                 Assert.Contains("at least one source terminal and at least one receiver terminal", messages.Single());
                 Assert.Contains("Configuration completed", said);

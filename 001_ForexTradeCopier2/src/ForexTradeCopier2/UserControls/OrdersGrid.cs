@@ -9,9 +9,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
 using NorraLio.Lib;
-using NorraLio.Lib.LocalizableControls.CommonLocalization;
 using NorraLio.Lib.LocalizableControls.NewStyleControls;
-using NorraLio.Lib.LocalizableControls.StandAloneForms;
 using ForexTradeCopier2.InfoHelpForm;
 
 
