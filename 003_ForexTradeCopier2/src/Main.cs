@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
-using NorraLio.Installer.Common.UserControls;
+using VisualConfigurator.UserControls;
 using NorraLio.Lib;
 using NorraLio.Lib.Localizator;
 using LogCollector;
@@ -108,7 +108,7 @@ namespace ForexTradeCopier2
         {
            // The online check runs only when the stored serial key passes the local check for
            // "fc2". An unregistered copy returns here and is never contacted about its key.
-           if(!UCProductAcivation.CheckRegistrationKey(Config.Instance.SerialKey, "fc2"))
+           if(!UcProductActivation.CheckRegistrationKey(Config.Instance.SerialKey, "fc2"))
                return;
 
             // Any exception in the check, including a network failure, is swallowed. The
@@ -870,7 +870,7 @@ namespace ForexTradeCopier2
             // 
             resources.ApplyResources(this.ordersGrid1, "ordersGrid1");
             this.ordersGrid1.Name = "ordersGrid1";
-            this.ordersGrid1.TypeOfOrders = OrdersGrid.OrdersType.Current;
+            this.ordersGrid1.TypeOfOrders = OrdersGrid.OrdersType.OpenedOrders;
             // 
             // tpCopyingHistory
             // 
@@ -883,7 +883,7 @@ namespace ForexTradeCopier2
             // 
             resources.ApplyResources(this.ordersGrid2, "ordersGrid2");
             this.ordersGrid2.Name = "ordersGrid2";
-            this.ordersGrid2.TypeOfOrders = OrdersGrid.OrdersType.History;
+            this.ordersGrid2.TypeOfOrders = OrdersGrid.OrdersType.HistoryOrders;
             // 
             // statusStrip1
             // 

@@ -9,9 +9,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
 using NorraLio.Lib;
-using NorraLio.Lib.LocalizableControls.CommonLocalization;
 using NorraLio.Lib.LocalizableControls.NewStyleControls;
-using NorraLio.Lib.LocalizableControls.StandAloneForms;
 using ForexTradeCopier2.InfoHelpForm;
 
 
@@ -111,8 +109,7 @@ namespace ForexTradeCopier2.UserControls
 
                 for(int i = 0; i < value.Count - pos; i++)
                 {
-                    string column = value[pos];
-                    pos++;
+                    string column = value[pos + i];
                     gridOrders.DisplayLayout.Bands[1].Columns[column].Header.VisiblePosition = i;
                 }
             }
