@@ -35,7 +35,27 @@ namespace ForexTradeCopier.Tests
 
         public static T Field<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
+            for (var type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                var field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (field != null)
+                    return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        public static void Call(object owner, string method, params object[] args)
+        {
+            for (var type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                var found = type.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (found != null)
+                {
+                    found.Invoke(owner, args);
+                    return;
+                }
+            }
+            throw new MissingMethodException(method);
         }
 
         public static void Click(object owner, string button)

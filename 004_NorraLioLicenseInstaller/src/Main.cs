@@ -192,7 +192,7 @@ How did you know about us:
 		}
 
 		private void PopulateWithInstalledInstances() {
-			List<VisualConfigurator.SerializeData.ExpertData> data = Config.Instance.LoadData();
+			List<VisualConfigurator.SerializeData.ExpertData> data = Config.Instance.LoadData(VisualConfiguratorConstants.LastSchemeFile).ExpertData ?? new List<VisualConfigurator.SerializeData.ExpertData>();
 			foreach (VisualConfigurator.SerializeData.ExpertData d in data) {
 				listBoxPaths.Items.Add(d.MtPath);
 			}

@@ -103,7 +103,7 @@ namespace ForexTradeCopier.Tests.MainProgram
 
                 bool helpShown = false;
                 SchemeScreen.OnDialog<GridInfoHelpForm>(help => { helpShown = true; help.Close(); });
-                SchemeScreen.Call(FormDriver.Field<Control>(current, "infoColumnDrag"), "OnClick", EventArgs.Empty);
+                FormDriver.Call(FormDriver.Field<Control>(current, "infoColumnDrag"), "OnClick", EventArgs.Empty);
                 Assert.True(helpShown);
             }
         }
@@ -145,12 +145,12 @@ namespace ForexTradeCopier.Tests.MainProgram
                 warning.Close();
 
                 string file = Path.Combine(program.Root, "scheme.fc");
-                SchemeScreen.ChooseFile(SchemeScreen.Field<SaveFileDialog>(program.Screen, "saveFileDialog"), file);
+                SchemeScreen.ChooseFile(FormDriver.Field<SaveFileDialog>(program.Screen, "saveFileDialog"), file);
                 MainProgram.Click(program.Host, "saveSchemeToolStripMenuItem");
                 SchemeScreen.Answer(new List<string>());
                 MainProgram.Click(program.Host, "clearSchemeToolStripMenuItem");
                 Assert.Empty(program.Boxes(true));
-                SchemeScreen.ChooseFile(SchemeScreen.Field<OpenFileDialog>(program.Screen, "openFileDialog"), file);
+                SchemeScreen.ChooseFile(FormDriver.Field<OpenFileDialog>(program.Screen, "openFileDialog"), file);
                 MainProgram.Click(program.Host, "loadSchemeToolStripMenuItem");
                 Assert.Equal(source.ExpertData.Guid, program.Boxes(true).Single().ExpertData.Guid);
 
@@ -190,9 +190,8 @@ namespace ForexTradeCopier.Tests.MainProgram
         public void RegistrationIsRefusedByTheKeyCheckAndTheServerAndAboutShowsTheVersion()
         {
             using (var program = new SchemeScreen(MainProgram.Start))
-            using (var server = LicenceServerTests.StartServer("2527"))
+            using (new LicenceServer())
             {
-                server.StandardOutput.ReadLine();
                 string refusal = null, about = null;
                 using (new FormDriver(form =>
                 {
@@ -220,10 +219,8 @@ namespace ForexTradeCopier.Tests.MainProgram
                     MainProgram.Click(program.Host, "registerProgramToolStripMenuItem");
                     MainProgram.Click(program.Host, "aboutProgramToolStripMenuItem");
                 }
-                server.Kill();
                 Assert.Contains("This licence server is a stand-in: it refuses every key.", refusal);
                 Assert.Contains("Version " + typeof(Main).Assembly.GetName().Version, about);
-
             }
         }
         [Fact]
@@ -292,12 +289,12 @@ namespace ForexTradeCopier.Tests.MainProgram
             using (var program = new SchemeScreen(MainProgram.Start))
             {
                 // The check the timer runs: an unregistered copy returns at once, nothing opens.
-                SchemeScreen.Call(program.Host, "TimerCallback", (object)null);
+                FormDriver.Call(program.Host, "TimerCallback", (object)null);
                 Assert.Empty(Application.OpenForms.OfType<RegistrationFailed>());
                 Assert.False(program.Host.IsDisposed);
 
                 // A column order naming no column throws while the main window loads.
-                string copy = program.CopyOfTestProgram();
+                string copy = SchemeScreen.CopyOfTestProgram(program.Root);
                 File.WriteAllLines(Path.Combine(copy, "CurrentGridOrder.txt"), new[] { "NoSuchColumn" });
                 string said = SchemeScreen.Run(copy, "main");
 

@@ -17,6 +17,8 @@ namespace ForexTradeCopier.Tests.OrdersEngine
                 global::ForexTradeCopier.Tests.VisualConfigurator.SchemeScreenTests.ApplyLastScheme();
             else if (args.Length > 0 && args[0] == "main")
                 global::ForexTradeCopier.Tests.MainProgram.MainProgramTests.RunMainProgram();
+            else if (args.Length > 0 && args[0] == "licence-installer")
+                global::ForexTradeCopier.Tests.LicenceInstaller.LicenceInstallerTests.RunLicenceInstaller();
             else if (args.Length > 0 && args[0] == "set")
                 EngineConfig.Instance.MtFolderPathes = args.Skip(1).ToList();
             else

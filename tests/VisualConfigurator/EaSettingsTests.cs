@@ -25,7 +25,7 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
     {
         private static T Page<T>(Form form, string name, string control) where T : Control
         {
-            return SchemeScreen.Field<T>(SchemeScreen.Field<Control>(form, name), control);
+            return FormDriver.Field<T>(FormDriver.Field<Control>(form, name), control);
         }
 
         private static void Check(Form form, string page, string control)
@@ -35,7 +35,7 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
 
         private static void Press(Control owner, string button)
         {
-            SchemeScreen.Field<Button>(owner, button).PerformClick();
+            FormDriver.Field<Button>(owner, button).PerformClick();
         }
 
         private static void Save(Form form)
@@ -51,14 +51,14 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
         private static void OpenSettings(VisualExpertConfigurator box)
         {
             if (box is VisualProvider)
-                SchemeScreen.Call(SchemeScreen.Field<PictureBox>(box, "pbSettings"), "OnClick", EventArgs.Empty);
+                FormDriver.Call(FormDriver.Field<PictureBox>(box, "pbSettings"), "OnClick", EventArgs.Empty);
             else
-                SchemeScreen.Call(box, "ControlMouseDoubleClick", null, new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0));
+                FormDriver.Call(box, "ControlMouseDoubleClick", null, new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0));
         }
 
         private static void Select(Form form, string tab)
         {
-            SchemeScreen.Field<TabControl>(form, "configurationPagesTabControl").SelectedTab = SchemeScreen.Field<TabPage>(form, tab);
+            FormDriver.Field<TabControl>(form, "configurationPagesTabControl").SelectedTab = FormDriver.Field<TabPage>(form, tab);
         }
 
         /// <summary>
@@ -133,7 +133,7 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                 InDialog<ReceiverCustomConfigurationForm>(form =>
                 {
                     Check(form, "receiverConfigurationPage_LotRiskManagement1", "rbUseCustomLot");
-                    SchemeScreen.Field<NumericUpDown>(SchemeScreen.AllControls(form).OfType<CustomLotMultiplierConfigurator>().Single(), "nudFixedLotValue").Value = 0.5m;
+                    FormDriver.Field<NumericUpDown>(SchemeScreen.AllControls(form).OfType<CustomLotMultiplierConfigurator>().Single(), "nudFixedLotValue").Value = 0.5m;
                     Check(form, "receiverConfigurationPage_ReverseMode1", "rbEnableReverseMode");
                     Check(form, "receiverConfigurationPage_SLTP1", "rbAdjustSLTP");
                     Check(form, "receiverConfigurationPage_SLTP1", "rbSetFixed");
@@ -144,7 +144,7 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                     Check(form, "receiverConfigurationPage_EmergencyStop1", "rbUseEmergencyStop");
                     Page<NumericUpDown>(form, "receiverConfigurationPage_EmergencyStop1", "nupDDPercentage").Value = 20;
                     Check(form, "receiverConfigurationPage_Sounds1", "rbPlayCustomSounds");
-                    var sound = SchemeScreen.Field<ComboBox>(SchemeScreen.Field<Control>(SchemeScreen.Field<Control>(form, "receiverConfigurationPage_Sounds1"), "soundCopyMarket"), "cbSoundFile");
+                    var sound = FormDriver.Field<ComboBox>(FormDriver.Field<Control>(FormDriver.Field<Control>(form, "receiverConfigurationPage_Sounds1"), "soundCopyMarket"), "cbSoundFile");
                     sound.SelectedItem = sound.Items.Cast<object>().Single(item => item.ToString() == "alert.wav");
                     Check(form, "receiverConfigurationPage_Comments1", "rbReplaceComment");
                     Page<TextBox>(form, "receiverConfigurationPage_Comments1", "tbReplaceComment").Text = "copied";
@@ -154,13 +154,13 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                     Check(form, "receiverConfigurationPage_Filtering1", "rbFilterOrders");
                     InDialog<EditListForm>(list =>
                     {
-                        var items = SchemeScreen.Field<EditListUC>(list, "_editListUC");
-                        SchemeScreen.Field<TextBox>(items, "tbItem").Text = "EURUSD";
+                        var items = FormDriver.Field<EditListUC>(list, "_editListUC");
+                        FormDriver.Field<TextBox>(items, "tbItem").Text = "EURUSD";
                         Press(items, "btnAdd");
                         Press(list, "btnSave");
                     });
                     Select(form, "tpFilter");
-                    SchemeScreen.Call(SchemeScreen.Field<Control>(form, "receiverConfigurationPage_Filtering1"), "linkShowAdvancedSettings_LinkClicked", null, null);
+                    FormDriver.Call(FormDriver.Field<Control>(form, "receiverConfigurationPage_Filtering1"), "linkShowAdvancedSettings_LinkClicked", null, null);
                     Page<Button>(form, "receiverConfigurationPage_Filtering1", "btnEditSymbolFilter").PerformClick();
 
                     // A symbol mapping, in the mappings dialog and its one-mapping dialog.
@@ -168,7 +168,7 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                     {
                         InDialog<OneSymbolNameMappingForm>(mapping =>
                         {
-                            var names = SchemeScreen.Field<List<SymbolNameControl>>(mapping, "_aliasControlsList");
+                            var names = FormDriver.Field<List<SymbolNameControl>>(mapping, "_aliasControlsList");
                             names[0].Text = "BTCUSD";
                             names[1].Text = "BITCOIN";
                             Press(mapping, "btnOK");
@@ -182,14 +182,14 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                     // The Summary: rows from the data, the hide-defaults link, an Edit button that
                     // goes to its page.
                     Select(form, "tpSummary");
-                    var summary = SchemeScreen.Field<Control>(form, "receiverConfigurationSummary");
-                    filteringSummary = SchemeScreen.Field<SummaryControl>(summary, "summaryFiltering").SummaryDescription.Text;
-                    SchemeScreen.Call(summary, "linkShowHideAll_LinkClicked", null, null);
-                    SchemeScreen.Call(summary, "linkShowHideAll_LinkClicked", null, null);
-                    defaultRowHidden = !SchemeScreen.Field<SummaryControl>(summary, "summaryMaxTries").Visible;
-                    customRowShown = SchemeScreen.Field<SummaryControl>(summary, "summarySlippage").Visible;
-                    Press(SchemeScreen.Field<SummaryControl>(summary, "summaryFiltering"), "btnEdit");
-                    selectedByEdit = SchemeScreen.Field<TabControl>(form, "configurationPagesTabControl").SelectedTab.Name;
+                    var summary = FormDriver.Field<Control>(form, "receiverConfigurationSummary");
+                    filteringSummary = FormDriver.Field<SummaryControl>(summary, "summaryFiltering").SummaryDescription.Text;
+                    FormDriver.Call(summary, "linkShowHideAll_LinkClicked", null, null);
+                    FormDriver.Call(summary, "linkShowHideAll_LinkClicked", null, null);
+                    defaultRowHidden = !FormDriver.Field<SummaryControl>(summary, "summaryMaxTries").Visible;
+                    customRowShown = FormDriver.Field<SummaryControl>(summary, "summarySlippage").Visible;
+                    Press(FormDriver.Field<SummaryControl>(summary, "summaryFiltering"), "btnEdit");
+                    selectedByEdit = FormDriver.Field<TabControl>(form, "configurationPagesTabControl").SelectedTab.Name;
                     Save(form);
                 });
                 OpenSettings(receiver);
@@ -238,11 +238,11 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                     Select(form, "tpLotRiskManage");
                     Check(form, "receiverConfigurationPage_LotRiskManagement1", "rbUseCustomLot");
                     var lot = SchemeScreen.AllControls(form).OfType<CustomLotMultiplierConfigurator>().Single();
-                    SchemeScreen.Field<NumericUpDown>(lot, "nudRiskPercentageValue").Value = 2;
+                    FormDriver.Field<NumericUpDown>(lot, "nudRiskPercentageValue").Value = 2;
                     Press(lot, "btnTestSettings");
-                    SchemeScreen.Field<NumericTextbox>(lot, "ntbSlaveEquity").Text = "10000";
-                    SchemeScreen.Field<NumericTextbox>(lot, "ntbStopLoss").Text = "50";
-                    lots = SchemeScreen.Field<Label>(lot, "lblNumberOfLots").Text;
+                    FormDriver.Field<NumericTextbox>(lot, "ntbSlaveEquity").Text = "10000";
+                    FormDriver.Field<NumericTextbox>(lot, "ntbStopLoss").Text = "50";
+                    lots = FormDriver.Field<Label>(lot, "lblNumberOfLots").Text;
                     Cancel(form);
                 });
                 OpenSettings(receiver);
@@ -272,7 +272,7 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                     {
                         InDialog<OneSymbolNameMappingForm>(mapping =>
                         {
-                            SchemeScreen.Field<List<SymbolNameControl>>(mapping, "_aliasControlsList")[0].Text = "BTCUSD";
+                            FormDriver.Field<List<SymbolNameControl>>(mapping, "_aliasControlsList")[0].Text = "BTCUSD";
                             SchemeScreen.Answer(messages);
                             Press(mapping, "btnOK");
                             mappingStillOpen = mapping.Visible;
@@ -288,7 +288,7 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                     SchemeScreen.Answer(messages);
                     Save(form);
                     dialogStillOpen = form.Visible;
-                    pageShown = SchemeScreen.Field<TabControl>(form, "configurationPagesTabControl").SelectedTab.Name;
+                    pageShown = FormDriver.Field<TabControl>(form, "configurationPagesTabControl").SelectedTab.Name;
                     Page<NumericUpDown>(form, "receiverConfigurationPage_AdvancedSettings1", "nupSlippage").Value = 7;
                     Select(form, "tpSummary");
                     Cancel(form);

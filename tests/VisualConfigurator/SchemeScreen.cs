@@ -65,24 +65,16 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
 
         public string NewTerminal()
         {
-            string stub = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "stubs", "mt4");
-            string mtPath = Path.Combine(Root, "mt" + ++terminals);
-            foreach (string file in Directory.GetFiles(stub, "*", SearchOption.AllDirectories))
-            {
-                string copy = Path.Combine(mtPath, file.Substring(stub.Length + 1));
-                Directory.CreateDirectory(Path.GetDirectoryName(copy));
-                File.Copy(file, copy);
-            }
-            return mtPath;
+            return StubTerminal.CopyTo(Path.Combine(Root, "mt" + ++terminals));
         }
 
         /// <summary>
-        /// A copy of the test program with the experts beside it, under Root: a program of its
+        /// A copy of the test program with the experts beside it, under root: a program of its
         /// own, whose startup folder, where a program keeps its files, is not the test run's.
         /// </summary>
-        public string CopyOfTestProgram()
+        public static string CopyOfTestProgram(string root)
         {
-            string program = Path.Combine(Root, "program");
+            string program = Path.Combine(root, "program");
             Directory.CreateDirectory(Path.Combine(program, "Files"));
             foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory).Concat(Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Files"))))
                 File.Copy(file, file.Replace(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/'), program), true);
@@ -102,31 +94,6 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                 process.WaitForExit();
                 return said;
             }
-        }
-
-        public static T Field<T>(object owner, string name)
-        {
-            for (var type = owner.GetType(); type != null; type = type.BaseType)
-            {
-                var field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
-                if (field != null)
-                    return (T)field.GetValue(owner);
-            }
-            throw new MissingFieldException(name);
-        }
-
-        public static void Call(object owner, string method, params object[] args)
-        {
-            for (var type = owner.GetType(); type != null; type = type.BaseType)
-            {
-                var found = type.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance);
-                if (found != null)
-                {
-                    found.Invoke(owner, args);
-                    return;
-                }
-            }
-            throw new MissingMethodException(method);
         }
 
         /// <summary>
@@ -154,8 +121,8 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
         {
             OnDialog<Form>(form =>
             {
-                Field<ComboBox>(dialog, "fileNameComboBox").Text = path;
-                Field<Button>(dialog, "openSaveButton").PerformClick();
+                FormDriver.Field<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                FormDriver.Field<Button>(dialog, "openSaveButton").PerformClick();
             }, "DialogForm");
         }
 
@@ -190,7 +157,7 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                         .Select(window => Control.FromHandle((IntPtr)hwnd.GetProperty("Handle").GetValue(window, null)))
                         .First(control => control != null && control.GetType().Name == "PopUpWindow" && control.Visible);
                     popup.Hide();
-                    Field<Menu>(popup, "menu").MenuItems.Cast<MenuItem>().Single(menuItem => menuItem.Text == item).PerformClick();
+                    FormDriver.Field<Menu>(popup, "menu").MenuItems.Cast<MenuItem>().Single(menuItem => menuItem.Text == item).PerformClick();
                 }));
             }).Start();
         }
@@ -207,10 +174,10 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
         {
             OnDialog<BasicConfigurationForm>(form =>
             {
-                Field<BaseMt4ConfigurationControl>(form, "baseMt4ConfigurationControl1").MtPath = mtPath;
-                Field<Button>(form, "btnFinish").PerformClick();
+                FormDriver.Field<BaseMt4ConfigurationControl>(form, "baseMt4ConfigurationControl1").MtPath = mtPath;
+                FormDriver.Field<Button>(form, "btnFinish").PerformClick();
             });
-            Field<Button>(Screen, source ? "btnAddMasters" : "btnAddSlaves").PerformClick();
+            FormDriver.Field<Button>(Screen, source ? "btnAddMasters" : "btnAddSlaves").PerformClick();
             return Boxes(source).LastOrDefault();
         }
 
@@ -221,14 +188,14 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
         /// </summary>
         public string Apply()
         {
-            string program = CopyOfTestProgram();
+            string program = CopyOfTestProgram(Root);
             Config.Instance.SaveConfig(Path.Combine(program, "LastScheme.xml"));
             return Run(program, "apply");
         }
 
         public List<VisualExpertConfigurator> Boxes(bool source)
         {
-            return Field<FlowLayoutPanel>(Screen, source ? "flpMasters" : "flpSlaves").Controls.OfType<VisualExpertConfigurator>().ToList();
+            return FormDriver.Field<FlowLayoutPanel>(Screen, source ? "flpMasters" : "flpSlaves").Controls.OfType<VisualExpertConfigurator>().ToList();
         }
 
         /// <summary>
@@ -238,9 +205,9 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
         public void Drag(VisualExpertConfigurator from, VisualExpertConfigurator to)
         {
             Cursor.Position = Beside(from);
-            Call(SchemeManager.Instance, "DrawControl_OnMouseDown", Screen, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            FormDriver.Call(SchemeManager.Instance, "DrawControl_OnMouseDown", Screen, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
             Cursor.Position = Beside(to);
-            Call(SchemeManager.Instance, "DrawControl_OnMouseUp", Screen, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            FormDriver.Call(SchemeManager.Instance, "DrawControl_OnMouseUp", Screen, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
         }
 
         private static System.Drawing.Point Beside(VisualExpertConfigurator box)

@@ -34,7 +34,7 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
 
                 Assert.IsType<VisualProvider>(box);
                 Assert.Equal("Source #1", box.ExpertData.NameInScheme);
-                Assert.Equal("Source #1", SchemeScreen.Field<MetroControls.MetroPanelCategoryH>(box, "mainPanel").TextHeadline);
+                Assert.Equal("Source #1", FormDriver.Field<MetroControls.MetroPanelCategoryH>(box, "mainPanel").TextHeadline);
                 Assert.Equal(mt, box.ExpertData.MtPath);
                 Assert.Equal(1, MastersManager.Instance.GetSourcesCount());
                 Assert.True(File.Exists(FilesOf(mt, "UpdateHistoryOrders.txt")));
@@ -79,7 +79,7 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                 var end = ((ISupportArrow)receiverB).GetArrowPoint(scheme.Screen);
                 SchemeScreen.Answer(messages);
                 scheme.ChooseInNextContextMenu("Delete relation");
-                SchemeScreen.Call(SchemeManager.Instance, "RemoveRelation", new MouseEventArgs(MouseButtons.Right, 1, (start.X + end.X) / 2, (start.Y + end.Y) / 2, 0));
+                FormDriver.Call(SchemeManager.Instance, "RemoveRelation", new MouseEventArgs(MouseButtons.Right, 1, (start.X + end.X) / 2, (start.Y + end.Y) / 2, 0));
                 Assert.Empty(SchemeManager.Instance.ArrowList);
 
                 scheme.Drag(sourceA, receiverB);
@@ -107,14 +107,14 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                 Assert.Equal(2, SchemeManager.Instance.ArrowList.Count);
 
                 SchemeScreen.Answer(new List<string>());
-                SchemeScreen.Call(removed, "PbCloseClick", null, System.EventArgs.Empty);
+                FormDriver.Call(removed, "PbCloseClick", null, System.EventArgs.Empty);
 
                 Assert.Single(scheme.Boxes(false));
                 Assert.Equal(1, SlavesManager.Instance.GetReceiversCount());
                 Assert.Single(((SourceData)source.ExpertData).Receivers);
                 Assert.Single(SchemeManager.Instance.ArrowList);
 
-                SchemeScreen.Call(source, "RemoveAllRelations", null, System.EventArgs.Empty);
+                FormDriver.Call(source, "RemoveAllRelations", null, System.EventArgs.Empty);
                 Assert.Empty(SchemeManager.Instance.ArrowList);
             }
         }
@@ -127,7 +127,7 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                 var source = scheme.Add(true, scheme.NewTerminal());
                 var receiver = scheme.Add(false, scheme.NewTerminal());
                 string file = Path.Combine(scheme.Root, "scheme.fc");
-                SchemeScreen.ChooseFile(SchemeScreen.Field<SaveFileDialog>(scheme.Screen, "saveFileDialog"), file);
+                SchemeScreen.ChooseFile(FormDriver.Field<SaveFileDialog>(scheme.Screen, "saveFileDialog"), file);
                 scheme.Screen.SaveScheme();
                 Assert.Contains(receiver.ExpertData.Guid.ToString(), File.ReadAllText(file));
 
@@ -137,7 +137,7 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                 Assert.Empty(SchemeManager.Instance.ArrowList);
                 Assert.Equal(0, MastersManager.Instance.GetSourcesCount());
 
-                SchemeScreen.ChooseFile(SchemeScreen.Field<OpenFileDialog>(scheme.Screen, "openFileDialog"), file);
+                SchemeScreen.ChooseFile(FormDriver.Field<OpenFileDialog>(scheme.Screen, "openFileDialog"), file);
                 scheme.Screen.LoadScheme();
                 var route = Assert.Single(SchemeManager.Instance.ArrowList);
                 Assert.Equal(source.ExpertData.Guid, route.StartingPoint.ExpertData.Guid);
@@ -212,13 +212,13 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                 bool warned = false, limitsShown = false;
 
                 SchemeScreen.OnDialog<Warning>(warning => { warned = true; warning.Close(); });
-                SchemeScreen.Field<Button>(scheme.Screen, "btnAddMasters").PerformClick();
+                FormDriver.Field<Button>(scheme.Screen, "btnAddMasters").PerformClick();
                 SchemeScreen.OnDialog<Demo>(demo => { limitsShown = true; demo.Close(); });
-                SchemeScreen.Call(scheme.Screen, "nsllSeeDemoLimitations_LinkClicked", null, null);
+                FormDriver.Call(scheme.Screen, "nsllSeeDemoLimitations_LinkClicked", null, null);
 
                 Assert.True(warned);
                 Assert.Equal(2, scheme.Boxes(true).Count);
-                Assert.True(SchemeScreen.Field<Control>(scheme.Screen, "pnDemo").Visible);
+                Assert.True(FormDriver.Field<Control>(scheme.Screen, "pnDemo").Visible);
                 Assert.True(limitsShown);
             }
         }
