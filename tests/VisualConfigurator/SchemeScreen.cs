@@ -119,6 +119,8 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
         /// </summary>
         public static void ChooseFile(FileDialog dialog, string path)
         {
+            // Mono's dialog opens in ~/Desktop, which a new machine lacks, and refuses to save from there.
+            dialog.InitialDirectory = Path.GetDirectoryName(path);
             OnDialog<Form>(form =>
             {
                 FormDriver.Field<ComboBox>(dialog, "fileNameComboBox").Text = path;
