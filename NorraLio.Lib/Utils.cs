@@ -220,7 +220,24 @@ namespace NorraLio.Lib
         public static void OpenLink(string url, LinkLabelLinkClickedEventArgs e)
         {
             e.Link.Visited = true;
-            Process.Start(url);
+            OpenLink(url);
+        }
+
+        /// <summary>
+        /// Hands an address or a file to the system. Mono's shell execute finds xdg-open but
+        /// never starts it, so elsewhere than on Windows the address goes to xdg-open itself,
+        /// a path with the separators of this system.
+        /// </summary>
+        public static void OpenLink(string url)
+        {
+            try
+            {
+                Process.Start(url);
+            }
+            catch (Win32Exception) when (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                Process.Start(new ProcessStartInfo("xdg-open", "\"" + url.Replace('\\', Path.DirectorySeparatorChar) + "\"") { UseShellExecute = false });
+            }
         }
 
         /// <summary>

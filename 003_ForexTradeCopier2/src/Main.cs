@@ -179,7 +179,7 @@ namespace ForexTradeCopier2
         {
             // Opens the purchase page in the default browser. The query string tags where the
             // click came from.
-            Process.Start("http://www.copier.example/Purchase?utm_source=Program&utm_medium=Copier2&utm_campaign=Program_Copier2&utm_term=MainForm_MenuBuyLink");
+            Utils.OpenLink("http://www.copier.example/Purchase?utm_source=Program&utm_medium=Copier2&utm_campaign=Program_Copier2&utm_term=MainForm_MenuBuyLink");
         }
 
         /// <summary>
@@ -215,7 +215,7 @@ namespace ForexTradeCopier2
 
         private void contactUsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process.Start("http://www.copier.example/Help/Contacts?utm_source=Program&utm_medium=Copier2&utm_campaign=Program_Copier2&utm_term=MainForm_MenuContactUsLink");
+            Utils.OpenLink("http://www.copier.example/Help/Contacts?utm_source=Program&utm_medium=Copier2&utm_campaign=Program_Copier2&utm_term=MainForm_MenuContactUsLink");
         }
 
         private void optionsToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -547,7 +547,7 @@ namespace ForexTradeCopier2
 
                 // Opens the file with its associated program. A missing file or a missing
                 // association is logged instead of being shown.
-                Process.Start(helpfile);
+                Utils.OpenLink(helpfile);
             }
             catch (Exception ex)
             {
@@ -557,22 +557,22 @@ namespace ForexTradeCopier2
 
         private void generalQuestionsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process.Start("http://www.copier.example/Help/FAQ#General1");
+            Utils.OpenLink("http://www.copier.example/Help/FAQ#General1");
         }
 
         private void installationRegistrationToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process.Start("http://www.copier.example/Help/FAQ#Install1");
+            Utils.OpenLink("http://www.copier.example/Help/FAQ#Install1");
         }
 
         private void howToUseconfigurationToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process.Start("http://www.copier.example/Help/FAQ#Usage1");
+            Utils.OpenLink("http://www.copier.example/Help/FAQ#Usage1");
         }
 
         private void troubleshootingifYouHaveProblemsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process.Start("http://www.copier.example/Help/FAQ#Trouble3");
+            Utils.OpenLink("http://www.copier.example/Help/FAQ#Trouble3");
         }
 
         private void fAQToolStripMenuItem_Click_1(object sender, EventArgs e)

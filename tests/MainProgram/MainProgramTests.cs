@@ -224,6 +224,36 @@ namespace ForexTradeCopier.Tests.MainProgram
             }
         }
         [Fact]
+        public void LinkItemsAndTheManualHandTheirAddressToXdgOpenAndTheProgramKeepsRunning()
+        {
+            using (var program = new SchemeScreen(MainProgram.Start))
+            {
+                // A logging xdg-open first on PATH, as a desktop's opener.
+                string bin = Path.Combine(program.Root, "bin"), opened = Path.Combine(program.Root, "opened.txt");
+                Directory.CreateDirectory(bin);
+                File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + opened + "'\n");
+                System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+                string path = Environment.GetEnvironmentVariable("PATH");
+                Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+                try
+                {
+                    MainProgram.Click(program.Host, "contactUsToolStripMenuItem");
+                    MainProgram.Click(program.Host, "manualToolStripMenuItem");
+                    for (int i = 0; i < 100 && (!File.Exists(opened) || File.ReadAllLines(opened).Length < 2); i++)
+                        System.Threading.Thread.Sleep(50);
+                }
+                finally
+                {
+                    Environment.SetEnvironmentVariable("PATH", path);
+                }
+
+                // Both run at once: the order of their lines is the openers'.
+                Assert.Equal(new[] { Path.Combine(Application.StartupPath, "Documents", "ForexCopier2UserManual.pdf"),
+                    "http://www.copier.example/Help/Contacts?utm_source=Program&utm_medium=Copier2&utm_campaign=Program_Copier2&utm_term=MainForm_MenuContactUsLink" }, File.ReadAllLines(opened).OrderBy(line => line));
+                Assert.False(program.Host.IsDisposed);
+            }
+        }
+        [Fact]
         public void SendLogsMailsTheLogsOfEverySchemeTerminal()
         {
             using (var smtp = new SmtpServer())
