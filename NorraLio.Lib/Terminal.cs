@@ -174,8 +174,16 @@ namespace NorraLio.Lib
             foreach (Process process in GetTerminalProcesses(mtPath))
             {
                 process.CloseMainWindow();
-                if (!process.WaitForExit(10000))
-                    process.Kill();
+                try
+                {
+                    if (!process.WaitForExit(10000))
+                        process.Kill();
+                }
+                catch (InvalidOperationException)
+                {
+                    // it has exited meanwhile: Mono ends it on CloseMainWindow and does not wait
+                    // for a process it did not start
+                }
             }
         }
 

@@ -11,6 +11,7 @@ using VisualConfigurator;
 using VisualConfigurator.Forms;
 using VisualConfigurator.Forms.VisualExperts;
 using VisualConfigurator.Managers;
+using VisualConfigurator.SerializeData;
 using VisualConfigurator.UserControls;
 
 namespace ForexTradeCopier.Tests.VisualConfigurator
@@ -170,13 +171,20 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
         }
 
         /// <summary>
-        /// Add source or Add receiver, with the terminal's folder and default settings.
+        /// Add source or Add receiver, with the terminal's folder and default settings, or with
+        /// "Load copying settings from other account" and the account named copyOf.
         /// </summary>
-        public VisualExpertConfigurator Add(bool source, string mtPath)
+        public VisualExpertConfigurator Add(bool source, string mtPath, string copyOf = null)
         {
             OnDialog<BasicConfigurationForm>(form =>
             {
                 FormDriver.Field<BaseMt4ConfigurationControl>(form, "baseMt4ConfigurationControl1").MtPath = mtPath;
+                if (copyOf != null)
+                {
+                    FormDriver.Field<RadioButton>(form, "rbLoadSettings").Checked = true;
+                    var accounts = FormDriver.Field<ComboBox>(form, "cbSource");
+                    accounts.SelectedItem = accounts.Items.Cast<ExpertData>().Single(account => account.NameInScheme == copyOf);
+                }
                 FormDriver.Field<Button>(form, "btnFinish").PerformClick();
             });
             FormDriver.Field<Button>(Screen, source ? "btnAddMasters" : "btnAddSlaves").PerformClick();

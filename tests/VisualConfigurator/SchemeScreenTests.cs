@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using NorraLio.Lib;
+using NorraLio.Lib.Forms;
 using VisualConfigurator;
 using VisualConfigurator.Forms;
 using VisualConfigurator.Forms.VisualExperts;
@@ -97,12 +98,12 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
         }
 
         [Fact]
-        public void RemovingATerminalTakesItsRoutesAlongAndDeleteAllRelationsClearsABoxsRoutes()
+        public void RemovingATerminalTakesItsRoutesAlongAndTheBoxMenusDeleteAllRelationsClearsABoxsRoutes()
         {
             using (var scheme = new SchemeScreen())
             {
                 var source = scheme.Add(true, scheme.NewTerminal());
-                scheme.Add(false, scheme.NewTerminal());
+                var kept = scheme.Add(false, scheme.NewTerminal());
                 var removed = scheme.Add(false, scheme.NewTerminal());
                 Assert.Equal(2, SchemeManager.Instance.ArrowList.Count);
 
@@ -114,8 +115,55 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                 Assert.Single(((SourceData)source.ExpertData).Receivers);
                 Assert.Single(SchemeManager.Instance.ArrowList);
 
-                FormDriver.Call(source, "RemoveAllRelations", null, System.EventArgs.Empty);
+                // The box's own menu; the sources' receiver entries go with the routes.
+                scheme.ChooseInNextContextMenu("Delete all relations");
+                FormDriver.Call(source, "ControlMouseClick", null, new MouseEventArgs(MouseButtons.Right, 1, 10, 10, 0));
                 Assert.Empty(SchemeManager.Instance.ArrowList);
+                Assert.Empty(((SourceData)source.ExpertData).Receivers);
+                scheme.Drag(source, kept);
+                Assert.Single(SchemeManager.Instance.ArrowList);
+            }
+        }
+
+        [Fact]
+        public void SettingsLoadedFromAnotherAccountAreTheNewTerminalsOwnWithItsRoutesDrawn()
+        {
+            using (var scheme = new SchemeScreen())
+            {
+                var alpha = scheme.Add(true, scheme.NewTerminal());
+                var receiver = scheme.Add(false, scheme.NewTerminal());
+
+                var charlie = scheme.Add(true, scheme.NewTerminal(), alpha.ExpertData.NameInScheme);
+                Assert.Contains(SchemeManager.Instance.ArrowList, arrow => arrow.StartingPoint == charlie && arrow.EndPoint == receiver);
+
+                // Alpha's routes are drawn to the copied receiver, then Charlie's: each its own.
+                var copied = scheme.Add(false, scheme.NewTerminal(), receiver.ExpertData.NameInScheme);
+                Assert.Equal(4, SchemeManager.Instance.ArrowList.Count);
+                foreach (var source in new[] { alpha, charlie })
+                    Assert.Equal(new[] { receiver.ExpertData.Guid, copied.ExpertData.Guid }, ((SourceData)source.ExpertData).Receivers.Select(entry => entry.Guid));
+                Assert.NotSame(((ReceiverData)receiver.ExpertData).AllowedComments, ((ReceiverData)copied.ExpertData).AllowedComments);
+            }
+        }
+
+        [Fact]
+        public void ApplyClosesARunningTerminalOfTheSchemeWhenTheUserAllows()
+        {
+            using (var scheme = new SchemeScreen())
+            {
+                string mtReceiver = scheme.NewTerminal(), terminal = Path.Combine(mtReceiver, "terminal.exe");
+                scheme.Add(true, scheme.NewTerminal());
+                scheme.Add(false, mtReceiver);
+                // A shell started it, as a user does, and takes it back once it ends.
+                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/bin/sh", "-c \"install /bin/sleep " + terminal + "; " + terminal + " 600; true\"") { UseShellExecute = false });
+                for (int i = 0; i < 50 && !Terminal.IsLaunched(mtReceiver); i++)
+                    System.Threading.Thread.Sleep(100);
+                Assert.True(Terminal.IsLaunched(mtReceiver));
+
+                string said = scheme.Apply();
+                Assert.Contains("Can Copier close these terminals now?", said);
+                Assert.Contains("Configuration completed", said);
+                Assert.False(Terminal.IsLaunched(mtReceiver));
+                Assert.True(File.Exists(Path.Combine(mtReceiver, "MQL4", "Experts", "ReceiverEA.ex4")));
             }
         }
 
@@ -196,8 +244,14 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                 var screen = new CopyingSchemeConfigurator();
                 host.Controls.Add(screen);
                 host.Show();
-                SchemeScreen.Answer(messages);
-                screen.ApplyScheme();
+                using (new FormDriver(form =>
+                {
+                    if (!(form is MagicMB))
+                        return;
+                    messages.Add(FormDriver.TextOf(form));
+                    form.DialogResult = DialogResult.Yes;
+                }))
+                    screen.ApplyScheme();
             }
             Console.WriteLine(string.Join(Environment.NewLine, messages));
         }

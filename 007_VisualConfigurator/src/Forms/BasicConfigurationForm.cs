@@ -142,11 +142,17 @@ namespace VisualConfigurator.Forms {
 
     private void CopySettings(ExpertData source) {
       // The Guid, path and name are assigned after Clone because Clone carries over the source's
-      // own values, including its identity.
-      ExpertData = source.Clone();
+      // own values, including its identity. SourceData and ReceiverData copy their own lists.
+      var sourceData = source as SourceData;
+      ExpertData = sourceData != null ? (ExpertData) sourceData.Clone() : ((ReceiverData) source).Clone();
       ExpertData.Guid = Guid.NewGuid();
       ExpertData.MtPath = baseMt4ConfigurationControl1.MtPath;
       ExpertData.NameInScheme = baseMt4ConfigurationControl1.AccountName;
+      // The copied source's routes are drawn again from LoadedData, each through the checks of a
+      // new route, which refuse a receiver the list already names.
+      if (sourceData != null) {
+        ((SourceData) ExpertData).Receivers.Clear();
+      }
       // This second clone keeps the chosen terminal's settings apart from the edited ExpertData.
       LoadedData = source.Clone();
     }

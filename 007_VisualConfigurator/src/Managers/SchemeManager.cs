@@ -958,6 +958,7 @@ namespace VisualConfigurator.Managers
 			var removedArrows = GetArrowsByOneSide(expertData);
 			foreach (var arrow in removedArrows)
 			{
+				RemoveReceiverFromSourceByArrow(arrow);
 				ArrowList.Remove(arrow);
 			}
 			RedrawArrows();

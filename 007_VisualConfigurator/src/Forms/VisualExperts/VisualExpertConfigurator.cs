@@ -269,10 +269,9 @@ namespace VisualConfigurator.Forms.VisualExperts
                         new MenuItem("Remove this MT from scheme")
                     }
                 };
-                menu.Show(this, e.Location);
-
                 menu.MenuItems[0].Click += RemoveAllRelations;
                 menu.MenuItems[1].Click += (o, args) => RemoveMtFromScheme();
+                menu.Show(this, e.Location);
             }
         }
 
