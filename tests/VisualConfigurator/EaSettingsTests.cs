@@ -71,6 +71,23 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
         }
 
         /// <summary>
+        /// Whether the user can get to the control: up to its tab page or form, each control
+        /// holding it shows it inside its client area or scrolls to it, and nothing above covers it.
+        /// </summary>
+        private static bool CanReach(Control control)
+        {
+            for (; !(control is TabPage || control is Form); control = control.Parent)
+            {
+                var parent = control.Parent;
+                bool scrolls = parent is ScrollableControl && ((ScrollableControl)parent).AutoScroll;
+                if (!control.Visible || !(scrolls || parent.ClientRectangle.Contains(control.Bounds))
+                    || parent.Controls.Cast<Control>().TakeWhile(above => above != control).Any(above => above.Visible && above.Bounds.IntersectsWith(control.Bounds)))
+                    return false;
+            }
+            return true;
+        }
+
+        /// <summary>
         /// Applies the scheme and checks the settings file the terminal's expert reads.
         /// </summary>
         private static void AssertApplied(SchemeScreen scheme, string mtPath, string file, params string[] elements)
@@ -128,7 +145,7 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                 string mtReceiver = scheme.NewTerminal();
                 var receiver = scheme.Add(false, mtReceiver);
                 string filteringSummary = null, selectedByEdit = null;
-                bool defaultRowHidden = false, customRowShown = false;
+                bool defaultRowHidden = false, customRowShown = false, okReachable = false;
 
                 InDialog<ReceiverCustomConfigurationForm>(form =>
                 {
@@ -171,6 +188,7 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                             var names = FormDriver.Field<List<SymbolNameControl>>(mapping, "_aliasControlsList");
                             names[0].Text = "BTCUSD";
                             names[1].Text = "BITCOIN";
+                            okReachable = CanReach(FormDriver.Field<Control>(mapping, "btnOK"));
                             Press(mapping, "btnOK");
                         });
                         Press(mappings, "btnAdd");
@@ -198,6 +216,7 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                 Assert.True(defaultRowHidden);
                 Assert.True(customRowShown);
                 Assert.Equal("tpFilter", selectedByEdit);
+                Assert.True(okReachable);
                 var data = (ReceiverData)receiver.ExpertData;
                 Assert.True(data.UseFixedLot);
                 Assert.Equal(0.5m, data.LotSize);
@@ -222,6 +241,36 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                     "<ReplaceCommentWith>copied</ReplaceCommentWith>",
                     "<Slippage>5</Slippage>",
                     ";BTCUSD,BITCOIN</SymbolsMapping>");
+            }
+        }
+
+        [Fact]
+        public void TheReceiverDialogShowsItsFirstPageAtOnceAndReachesTheFilterAdvancedAndSummaryControls()
+        {
+            using (var scheme = new SchemeScreen())
+            {
+                bool firstPageShown = false;
+                var unreachable = new List<string>();
+                Action<Form, string, string[]> reach = (form, page, controls) =>
+                    unreachable.AddRange(controls.Where(control => !CanReach(Page<Control>(form, page, control))));
+
+                InDialog<ReceiverCustomConfigurationForm>(form =>
+                {
+                    firstPageShown = FormDriver.Field<Control>(form, "receiverConfigurationPage_LotRiskManagement1").Visible;
+                    Select(form, "tpFilter");
+                    Check(form, "receiverConfigurationPage_Filtering1", "rbFilterOrders");
+                    FormDriver.Call(FormDriver.Field<Control>(form, "receiverConfigurationPage_Filtering1"), "linkShowAdvancedSettings_LinkClicked", null, null);
+                    reach(form, "receiverConfigurationPage_Filtering1", new[] { "cbCommentsFilter", "btnEditCommentsFilter", "cbMagicNumber", "lblMagicNumberFilter", "btnMagicNumber" });
+                    Select(form, "tpAdvanced");
+                    reach(form, "receiverConfigurationPage_AdvancedSettings1", new[] { "tbPrefix", "tbSuffix", "cbShowInfoLabelsOnChart", "cbWriteAdvancedLogs" });
+                    Select(form, "tpSummary");
+                    reach(form, "receiverConfigurationSummary", new[] { "summaryComments", "linkShowHideAll" });
+                    Cancel(form);
+                });
+                scheme.Add(false, scheme.NewTerminal(), true);
+
+                Assert.True(firstPageShown);
+                Assert.Empty(unreachable);
             }
         }
 

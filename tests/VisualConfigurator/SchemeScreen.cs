@@ -170,13 +170,15 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
         }
 
         /// <summary>
-        /// Add source or Add receiver, with the terminal's folder and default settings.
+        /// Add source or Add receiver, with the terminal's folder and default settings, or custom
+        /// ones, whose dialog the caller answers.
         /// </summary>
-        public VisualExpertConfigurator Add(bool source, string mtPath)
+        public VisualExpertConfigurator Add(bool source, string mtPath, bool custom = false)
         {
             OnDialog<BasicConfigurationForm>(form =>
             {
                 FormDriver.Field<BaseMt4ConfigurationControl>(form, "baseMt4ConfigurationControl1").MtPath = mtPath;
+                FormDriver.Field<RadioButton>(form, "rbCustomSettings").Checked = custom;
                 FormDriver.Field<Button>(form, "btnFinish").PerformClick();
             });
             FormDriver.Field<Button>(Screen, source ? "btnAddMasters" : "btnAddSlaves").PerformClick();

@@ -45,7 +45,8 @@ namespace VisualConfigurator.Forms
             ClientSize = new System.Drawing.Size(800, 680);
             Text = "EA settings";
             StartPosition = FormStartPosition.CenterParent;
-            Load += (sender, args) => { if (!_showMtConfigurationPage) configurationPagesTabControl.TabPages.Remove(mtPathPage); };
+            // The first settings page is selected before the MT4 page goes: Mono shows no page when the selected one is removed.
+            Load += (sender, args) => { if (!_showMtConfigurationPage) { configurationPagesTabControl.SelectedIndex = 1; configurationPagesTabControl.TabPages.Remove(mtPathPage); } };
         }
 
         /// <summary>

@@ -394,7 +394,7 @@ namespace VisualConfigurator.Forms
             //
             // receiverConfigurationPage_AdvancedSettings1
             //
-            this.receiverConfigurationPage_AdvancedSettings1.AutoScrollMargin = new System.Drawing.Size(20, 500);
+            this.receiverConfigurationPage_AdvancedSettings1.AutoScroll = true;
             this.receiverConfigurationPage_AdvancedSettings1.BackColor = System.Drawing.Color.White;
             this.receiverConfigurationPage_AdvancedSettings1.BaseText = "Advanced settings";
             this.receiverConfigurationPage_AdvancedSettings1.DefaultValue = "Advanced settings";
@@ -421,6 +421,7 @@ namespace VisualConfigurator.Forms
             //
             // receiverConfigurationSummary
             // 
+            this.receiverConfigurationSummary.AutoScroll = true;
             this.receiverConfigurationSummary.BackColor = System.Drawing.Color.White;
             this.receiverConfigurationSummary.BaseText = "Summary";
             this.receiverConfigurationSummary.DefaultValue = "Summary";

@@ -588,7 +588,6 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 21F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.AutoScrollMargin = new System.Drawing.Size(20, 500);
             this.BaseText = "Advanced settings";
             this.Controls.Add(this.tlpAdvancedSettings);
             this.Controls.Add(this.infoItIsNotRecommended);

@@ -383,8 +383,8 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
             this.tlpCurrencyAndCommentsFilters.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 79F));
             this.tlpCurrencyAndCommentsFilters.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 56F));
             this.tlpCurrencyAndCommentsFilters.Controls.Add(this.cbMagicNumber, 0, 2);
-            this.tlpCurrencyAndCommentsFilters.Controls.Add(this.lblMagicNumberFilter, 0, 2);
-            this.tlpCurrencyAndCommentsFilters.Controls.Add(this.btnMagicNumber, 0, 2);
+            this.tlpCurrencyAndCommentsFilters.Controls.Add(this.lblMagicNumberFilter, 1, 2);
+            this.tlpCurrencyAndCommentsFilters.Controls.Add(this.btnMagicNumber, 2, 2);
             this.tlpCurrencyAndCommentsFilters.Controls.Add(this.cbSymbolFilter, 0, 0);
             this.tlpCurrencyAndCommentsFilters.Controls.Add(this.cbCommentsFilter, 0, 1);
             this.tlpCurrencyAndCommentsFilters.Controls.Add(this.lblSymbolsFilterSummary, 1, 0);

@@ -68,6 +68,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
             this.flpSymbolMappings.Name = "flpSymbolMappings";
             this.flpSymbolMappings.Size = new System.Drawing.Size(204, 42);
             this.flpSymbolMappings.TabIndex = 12;
+            this.flpSymbolMappings.WrapContents = false;
             this.flpSymbolMappings.Resize += new System.EventHandler(this.flpSymbolMappings_Resize);
             // 
             // lblSampleEquals
