@@ -171,14 +171,16 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
         }
 
         /// <summary>
-        /// Add source or Add receiver, with the terminal's folder and default settings, or with
-        /// "Load copying settings from other account" and the account named copyOf.
+        /// Add source or Add receiver, with the terminal's folder and default settings, custom
+        /// ones, whose dialog the caller answers, or with "Load copying settings from other
+        /// account" and the account named copyOf.
         /// </summary>
-        public VisualExpertConfigurator Add(bool source, string mtPath, string copyOf = null)
+        public VisualExpertConfigurator Add(bool source, string mtPath, bool custom = false, string copyOf = null)
         {
             OnDialog<BasicConfigurationForm>(form =>
             {
                 FormDriver.Field<BaseMt4ConfigurationControl>(form, "baseMt4ConfigurationControl1").MtPath = mtPath;
+                FormDriver.Field<RadioButton>(form, "rbCustomSettings").Checked = custom;
                 if (copyOf != null)
                 {
                     FormDriver.Field<RadioButton>(form, "rbLoadSettings").Checked = true;

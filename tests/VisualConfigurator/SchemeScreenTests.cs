@@ -133,11 +133,11 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                 var alpha = scheme.Add(true, scheme.NewTerminal());
                 var receiver = scheme.Add(false, scheme.NewTerminal());
 
-                var charlie = scheme.Add(true, scheme.NewTerminal(), alpha.ExpertData.NameInScheme);
+                var charlie = scheme.Add(true, scheme.NewTerminal(), copyOf: alpha.ExpertData.NameInScheme);
                 Assert.Contains(SchemeManager.Instance.ArrowList, arrow => arrow.StartingPoint == charlie && arrow.EndPoint == receiver);
 
                 // Alpha's routes are drawn to the copied receiver, then Charlie's: each its own.
-                var copied = scheme.Add(false, scheme.NewTerminal(), receiver.ExpertData.NameInScheme);
+                var copied = scheme.Add(false, scheme.NewTerminal(), copyOf: receiver.ExpertData.NameInScheme);
                 Assert.Equal(4, SchemeManager.Instance.ArrowList.Count);
                 foreach (var source in new[] { alpha, charlie })
                     Assert.Equal(new[] { receiver.ExpertData.Guid, copied.ExpertData.Guid }, ((SourceData)source.ExpertData).Receivers.Select(entry => entry.Guid));
