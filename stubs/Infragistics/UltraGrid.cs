@@ -64,9 +64,9 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>
         /// The band-0 rows, in the bound list's order (the display may sort and group them).
         /// </summary>
-        public IReadOnlyList<UltraGridRow> Rows
+        public RowsCollection Rows
         {
-            get { return rows; }
+            get { return new RowsCollection(rows); }
         }
 
         public SelectedObjects Selected

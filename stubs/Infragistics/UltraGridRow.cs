@@ -2,6 +2,8 @@
 // selection and events.
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
 
 namespace Infragistics.Win.UltraWinGrid
 {
@@ -40,6 +42,14 @@ namespace Infragistics.Win.UltraWinGrid
         /// The row's index among its parent's child rows, or among the grid's rows.
         /// </summary>
         public int Index { get; private set; }
+
+        /// <summary>
+        /// The row's index in its bound list; this grid keeps its rows in the list's order.
+        /// </summary>
+        public int ListIndex
+        {
+            get { return Index; }
+        }
 
         public bool IsExpanded
         {
@@ -95,6 +105,18 @@ namespace Infragistics.Win.UltraWinGrid
             if (recursive)
                 foreach (UltraGridRow child in childRows)
                     child.Refresh(action, true);
+        }
+    }
+
+    public class RowsCollection : ReadOnlyCollection<UltraGridRow>
+    {
+        internal RowsCollection(IList<UltraGridRow> rows) : base(rows)
+        {
+        }
+
+        public UltraGridRow GetRowWithListIndex(int listIndex)
+        {
+            return this.FirstOrDefault(r => r.ListIndex == listIndex);
         }
     }
 

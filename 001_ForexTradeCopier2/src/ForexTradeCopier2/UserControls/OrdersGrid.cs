@@ -277,10 +277,10 @@ namespace ForexTradeCopier2.UserControls
 	        if (e.Row.HasParent())
 	            return;
 
-	        int intIndex = e.Row.Index;
+	        int intIndex = e.Row.ListIndex;
 	        // Row and collection indexes are checked against each other because the grid and the
 	        // list can differ in length during rebinding.
-	        if (intIndex < gridOrders.Rows.Count && intIndex < _currentSourceOrders.Count)
+	        if (intIndex >= 0 && intIndex < gridOrders.Rows.Count && intIndex < _currentSourceOrders.Count)
 	        {
 	            if (_currentSourceOrders[intIndex].ReceiverOrders.Count > 0)
 	                e.Row.ExpansionIndicator = ShowExpansionIndicator.Always;
@@ -344,17 +344,18 @@ namespace ForexTradeCopier2.UserControls
 		void _currentSourceOrders_ListChanged(object sender, ListChangedEventArgs e)
 		{
             if (gridOrders.Rows == null) return;
-                if (e.NewIndex < gridOrders.Rows.Count && e.NewIndex < _currentSourceOrders.Count)
+                UltraGridRow changedRow = e.NewIndex >= 0 && e.NewIndex < _currentSourceOrders.Count ? gridOrders.Rows.GetRowWithListIndex(e.NewIndex) : null;
+                if (changedRow != null)
                 {
                     if (_currentSourceOrders[e.NewIndex].ReceiverOrders.Count > 0)
                     {
-                        this.gridOrders.Rows[e.NewIndex].ExpansionIndicator = ShowExpansionIndicator.Always;
+                        changedRow.ExpansionIndicator = ShowExpansionIndicator.Always;
                         // Forces InitializeRow on the first row and its descendants, which
                         // reapplies the band 1 column settings.
                         this.gridOrders.Rows[0].Refresh(RefreshRow.FireInitializeRow, true);
                     }
                     else
-                        this.gridOrders.Rows[e.NewIndex].ExpansionIndicator = ShowExpansionIndicator.Never;
+                        changedRow.ExpansionIndicator = ShowExpansionIndicator.Never;
                 }
             
             
