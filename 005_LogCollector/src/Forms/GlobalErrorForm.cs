@@ -74,12 +74,18 @@ namespace LogCollector.Forms
          Close();
       }
 
+      private int _appliedPanelHeight = 29;
+
+      private int _appliedPanelWidth = 254;
+
       private void lbMessageText_SizeChanged(object sender, EventArgs e)
       {
-         // Wired to the panel's Resize event. Each call grows the form by the panel's excess over
-         // 254x29, so a panel 400 wide adds 146 to the width.
-         Height += tableLayoutPanel1.Height - 29;
-         Width += tableLayoutPanel1.Width - 254;
+         // Wired to the panel's Resize event. Each call grows the form by the panel's change since the
+         // size last applied, starting from 254x29, so a panel first 400 wide adds 146 to the width.
+         Height += tableLayoutPanel1.Height - _appliedPanelHeight;
+         Width += tableLayoutPanel1.Width - _appliedPanelWidth;
+         _appliedPanelHeight = tableLayoutPanel1.Height;
+         _appliedPanelWidth = tableLayoutPanel1.Width;
       }
 
       private void GlobalErrorForm_Resize(object sender, EventArgs e)
