@@ -172,6 +172,7 @@ public class EngineConfig
 				}
 				catch(Exception)
 				{
+					throw;
 				}
 			}
 		}
