@@ -132,15 +132,17 @@ namespace OrdersEngine
             return Path.Combine(Path.Combine(Environment.GetEnvironmentVariable("APPDATA"), tradingMethodFolderName), terminalHash);
         }
 
+        private static int taskSequence;
+
         private static string GetTaskFileName(long providerTicket, string mtFolderPath)
         {
             // Only the millisecond component of the current time is used, so this value is 0 to
             // 999.
             int miliseconds = Math.Abs((DateTime.Now - new DateTime(1970, 1, 1, 0, 0, 0, 0)).Milliseconds);
-            var rand = new Random();
-            // The millisecond part and the random part 0 to 9999 are all that separate two tasks
+            int sequence = (Interlocked.Increment(ref taskSequence) & int.MaxValue) % 10000;
+            // The millisecond part and a sequence number 0 to 9999 are all that separate two tasks
             // for the same ticket.
-            string fileName = string.Format("task_{0}_{1}_{2}_{3}.dat", miliseconds, 0, providerTicket, rand.Next(0, 10000));
+            string fileName = string.Format("task_{0}_{1}_{2}_{3}.dat", miliseconds, 0, providerTicket, sequence);
 
             Path.Combine(Terminal.MtExpertsFilesPath(mtFolderPath), fileName);
             string tradingMethodFolderName = "ForexCopier";
