@@ -37,15 +37,18 @@ namespace VisualConfigurator
 
         private void SerializeConfigurators()
         {
-            // Both files are deleted first, so OpenOrCreate below writes into a fresh file. The
-            // nodes file is written before the arrows file.
+            // The nodes are serialized to memory before both files are deleted, so OpenOrCreate below
+            // writes into a fresh file. The nodes file is written before the arrows file.
+            var xmlSerializer = new XmlSerializer(typeof(List<ExpertData>));
+            var buffer = new MemoryStream();
+            xmlSerializer.Serialize(buffer, ArrowManager.Instance.GetAllExpertData());
+
             DeleteSaveFiles();
 
             var filePath = GetConfiguratorDataFilePath();
             using (var fileStream = File.Open(filePath, FileMode.OpenOrCreate))
             {
-                var xmlSerializer = new XmlSerializer(typeof(List<ExpertData>));
-                xmlSerializer.Serialize(fileStream, ArrowManager.Instance.GetAllExpertData());
+                buffer.WriteTo(fileStream);
             }
 
             this.SaveArrowsData();

@@ -206,23 +206,25 @@ namespace VisualConfigurator
         /// </summary>
         private void SerializeConfiguration(string filePath)
         {
-            // If serialization then fails, the old file is already gone. SaveConfig only logs the
-            // error.
-            if (File.Exists(filePath))
-            {
-                File.Delete(filePath);
-            }
-
             List<ExpertData> expertData = SchemeManager.Instance.GetAllExpertData();
             List<Arrow> arrows = SchemeManager.Instance.ArrowList;
 
             var configuration = new Configuration(expertData, arrows);
 
-            using (var writer = new StreamWriter(filePath))
+            // The scheme is serialized to memory before the old file is deleted, so if
+            // serialization fails the old file stays. SaveConfig only logs the error.
+            var buffer = new MemoryStream();
+            using (var writer = new StreamWriter(buffer))
             {
                 var xmlSerializer = new XmlSerializer(typeof(Configuration));
                 xmlSerializer.Serialize(writer, configuration);
             }
+
+            if (File.Exists(filePath))
+            {
+                File.Delete(filePath);
+            }
+            File.WriteAllBytes(filePath, buffer.ToArray());
         }
 
         public void LoadArrowsData()
