@@ -131,9 +131,12 @@ namespace VisualConfigurator
             {
                 configuration = DeserializeConfiguration(path); 
                 
-                // DeserializeConfiguration handles its own failures and returns an empty
-                // Configuration, so this clear also runs after a failed read.
-                SchemeManager.Instance.RemoveAllArowsAndConfigurators();
+                // DeserializeConfiguration reports its own failures and returns null, so the
+                // current scheme is cleared only after a successful read.
+                if (configuration != null)
+                {
+                    SchemeManager.Instance.RemoveAllArowsAndConfigurators();
+                }
             }
             catch (InvalidOperationException _invalidEx) // occurs when scheme xml file has incorrect structure
             {   
@@ -177,7 +180,7 @@ namespace VisualConfigurator
                 Logger.Instance.LogException(ex);
                 // Here the user is told, but the file is kept.
                 new MagicMB("Was not able to load copying scheme. Please setup copying scheme again.", "", MessageType.Error).ShowDialog();
-                return new Configuration();
+                return null;
             }
         }
        

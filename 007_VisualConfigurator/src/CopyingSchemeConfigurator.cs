@@ -517,10 +517,13 @@ namespace VisualConfigurator
         /// <param name="fileName">Name of the file from where data will be loaded.</param>
         private void LoadDataFromFile(string fileName)
         {
-            // Order matters: the panels are cleared first, then the expert controls are built, and
-            // the routes are loaded last, after the experts they join have been added.
-            RemoveExistsConfigurators();
+            // Order matters: the file is read first, and a file that cannot be read leaves the
+            // scheme as it is. Then the panels are cleared, the expert controls are built, and the
+            // routes are loaded last, after the experts they join have been added.
             var configuration = Config.Instance.LoadData(fileName);
+            if (configuration == null)
+                return;
+            RemoveExistsConfigurators();
             FillConfigurators(configuration);
             Config.Instance.LoadArrows(configuration.Arrows);
 

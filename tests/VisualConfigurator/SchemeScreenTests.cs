@@ -191,6 +191,18 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                 Assert.Equal(source.ExpertData.Guid, route.StartingPoint.ExpertData.Guid);
                 Assert.Equal(receiver.ExpertData.Guid, route.EndPoint.ExpertData.Guid);
 
+                // A file that cannot be read is reported and leaves the scheme on the screen.
+                string broken = Path.Combine(scheme.Root, "broken.fc");
+                File.WriteAllText(broken, "<Configuration><ExpertData>");
+                var said = new List<string>();
+                SchemeScreen.Answer(said);
+                SchemeScreen.ChooseFile(FormDriver.Field<OpenFileDialog>(scheme.Screen, "openFileDialog"), broken);
+                scheme.Screen.LoadScheme();
+                Assert.Contains("Was not able to load copying scheme", Assert.Single(said));
+                Assert.Single(scheme.Boxes(true));
+                Assert.Equal(2, SchemeManager.Instance.GetAllExpertData().Count);
+                Assert.Single(SchemeManager.Instance.ArrowList);
+
                 // The main window saves the last scheme when it closes.
                 Config.Instance.SaveConfig(VisualConfiguratorConstants.LastSchemeFile);
                 scheme.Start();
