@@ -816,7 +816,7 @@ namespace VisualConfigurator
                 }
             }
 
-            if (TestRunningMTs()) //если тест на успешное закрытие процесса прошёл, то
+            if (!e.Cancel && TestRunningMTs()) //если тест на успешное закрытие процесса прошёл, то
             {
                 SaveConfig();
 
