@@ -508,7 +508,17 @@ namespace VisualConfigurator
         private void LoadData()
         {
             var fileName = openFileDialog.FileName;
-            LoadDataFromFile(fileName);
+            flpMasters.ControlAdded -= flpMasters_ControlAdded;
+            flpSlaves.ControlAdded -= flpMasters_ControlAdded;
+            try
+            {
+                LoadDataFromFile(fileName);
+            }
+            finally
+            {
+                flpMasters.ControlAdded += flpMasters_ControlAdded;
+                flpSlaves.ControlAdded += flpMasters_ControlAdded;
+            }
         }
 
         /// <summary>
@@ -847,9 +857,20 @@ namespace VisualConfigurator
                 var mtPath = Path.Combine(expert.MtPath, "terminal.exe");
                 foreach (var item in Process.GetProcessesByName("terminal"))
                 {
-                    if (item.MainModule.FileName.Equals(mtPath))
+                    try
                     {
-                        isOpen = true;
+                        if (item.MainModule.FileName.Equals(mtPath))
+                        {
+                            isOpen = true;
+                        }
+                    }
+                    catch (ThreadAbortException)
+                    {
+                        throw;
+                    }
+                    catch (Exception ex)
+                    {
+                        Logger.Instance.LogException(ex, "");
                     }
                 }
                 // A terminal is started only if no running "terminal" process has this exact

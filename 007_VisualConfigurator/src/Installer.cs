@@ -135,11 +135,18 @@ namespace VisualConfigurator
             for (int i = 0; i < processes.Length; i++)
             {
                 var mtProcess = processes[i];
-                if (mtProcess.MainModule.FileName == pathToTerminal)
+                try
                 {
-                    new MagicMB("We need to restart your Metatrader terminal, please save your work in it and press OK.")
-                        .ShowDialog();
-                    mtProcess.Kill();
+                    if (mtProcess.MainModule.FileName == pathToTerminal)
+                    {
+                        new MagicMB("We need to restart your Metatrader terminal, please save your work in it and press OK.")
+                            .ShowDialog();
+                        mtProcess.Kill();
+                    }
+                }
+                catch (Exception ex)
+                {
+                    Logger.Instance.LogException(ex);
                 }
             }
         }

@@ -209,6 +209,18 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                 Assert.Equal(source.ExpertData.Guid, scheme.Boxes(true).Single().ExpertData.Guid);
                 Assert.Equal(receiver.ExpertData.Guid, scheme.Boxes(false).Single().ExpertData.Guid);
                 Assert.Single(SchemeManager.Instance.ArrowList);
+
+                // A receiver without a route gets none when the scheme is loaded.
+                var unrouted = scheme.Add(false, scheme.NewTerminal());
+                scheme.ChooseInNextContextMenu("Delete all relations");
+                FormDriver.Call(unrouted, "ControlMouseClick", null, new MouseEventArgs(MouseButtons.Right, 1, 10, 10, 0));
+                file = Path.Combine(scheme.Root, "scheme2.fc");
+                SchemeScreen.ChooseFile(FormDriver.Field<SaveFileDialog>(scheme.Screen, "saveFileDialog"), file);
+                scheme.Screen.SaveScheme();
+                SchemeScreen.ChooseFile(FormDriver.Field<OpenFileDialog>(scheme.Screen, "openFileDialog"), file);
+                scheme.Screen.LoadScheme();
+                Assert.Equal(2, scheme.Boxes(false).Count);
+                Assert.Single(((SourceData)scheme.Boxes(true).Single().ExpertData).Receivers);
             }
         }
 
