@@ -46,8 +46,12 @@ namespace VisualConfigurator
 
         private void DebugForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing only hides the form, so the single instance keeps its log lines and task
+            // A user close only hides the form, so the single instance keeps its log lines and task
             // list.
+            if (e.CloseReason != CloseReason.UserClosing)
+            {
+                return;
+            }
             e.Cancel = true;
             Visible = false;
         }
@@ -82,10 +86,17 @@ namespace VisualConfigurator
                 {
                     // The exact full path is compared, so each configured terminal folder is
                     // checked separately even though every process is named terminal.
-                    if (process.MainModule.FileName.Equals(mtFullPath))
+                    try
                     {
-                        //  MT is running
-                        isMTRun = true;
+                        if (process.MainModule.FileName.Equals(mtFullPath))
+                        {
+                            //  MT is running
+                            isMTRun = true;
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        Logger.Instance.Log("Cannot read terminal process module:" + ex, LogMessageType.Error);
                     }
                 }
 
