@@ -70,6 +70,8 @@ namespace VisualConfigurator.Forms
                 return;
             CurrentPageNumber = -1;
             ShowNextPage();
+            if (IsDisposed)
+                return;
             base.Show();
         }
 
@@ -130,7 +132,11 @@ namespace VisualConfigurator.Forms
                     Pages.Remove(page);
                     page.Dispose();
                     SkipPages.Remove(CurrentPageNumber);
-                    ShowNextPage();
+                    // The removed page is already disposed, so the page now at its index follows.
+                    var followingPageNumber = CurrentPageNumber < Pages.Count ? CurrentPageNumber : 0;
+                    CurrentPageNumber = -1;
+                    ShowPage(followingPageNumber);
+                    return;
                 }
                 // Wraps from the last page back to the first.
                 if (CurrentPageNumber == Pages.Count - 1)
