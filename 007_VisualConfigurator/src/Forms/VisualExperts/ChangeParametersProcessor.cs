@@ -55,6 +55,8 @@ namespace VisualConfigurator.Forms.VisualExperts
             // loaded from an existing account shows up here.
             this.InitializeComponent();
             this.ExpertData = new SlaveData();
+            this._prevAllowedSymbols = ((SlaveData)this.ExpertData).AllowedSymbols;
+            this._prevAllowedComments = ((SlaveData)this.ExpertData).AllowedComments;
             this.FirstLaunch = false;
             this.Init();
         }
@@ -97,7 +99,7 @@ namespace VisualConfigurator.Forms.VisualExperts
             this.tbMaxNumOfOrders.Text = slaveData.MaxNumberOfOrders.ToString(this.Culture);
 
             // Filters
-            this.cbAllowedComments.Checked = slaveData.IsEnabledAllowedSymbols;
+            this.cbAllowedComments.Checked = slaveData.IsEnabledAllowedcomments;
             this.cbCurrencyPairs.Checked = slaveData.IsEnabledAllowedSymbols;
             this.cbCurrencyPairs.Checked = slaveData.CurrencyPairFilterEnabled;
             this.SetCorrectTextForAllowedSymbolsLabel();
@@ -228,6 +230,8 @@ namespace VisualConfigurator.Forms.VisualExperts
                     slaveData.IsReverseMode = this.cbReverseMode.Checked;
                     this.SetFiltersDataToExpertData();
                     this.SetRestrictionsDataToExpertData();
+                    this._prevAllowedSymbols = slaveData.AllowedSymbols;
+                    this._prevAllowedComments = slaveData.AllowedComments;
                 }
 
                 return true;
@@ -290,7 +294,7 @@ namespace VisualConfigurator.Forms.VisualExperts
         private void SetFiltersDataToExpertData()
         {
             var slaveData = this.ExpertData as SlaveData;
-            slaveData.IsEnabledAllowedSymbols = this.cbAllowedComments.Checked;
+            slaveData.IsEnabledAllowedcomments = this.cbAllowedComments.Checked;
             slaveData.CurrencyPairFilterEnabled = this.cbCurrencyPairs.Checked;
         }
 
@@ -435,6 +439,18 @@ namespace VisualConfigurator.Forms.VisualExperts
         private void ChangeParametersProcessor_Load(object sender, EventArgs e)
         {
             this.FillDataToConrols(this.ExpertData as SlaveData);
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            var slaveData = this.ExpertData as SlaveData;
+            if (slaveData != null)
+            {
+                slaveData.AllowedSymbols = this._prevAllowedSymbols;
+                slaveData.AllowedComments = this._prevAllowedComments;
+            }
+
+            base.OnFormClosed(e);
         }
 
         /// <summary>
