@@ -112,7 +112,10 @@ namespace VisualConfigurator.Forms.VisualExperts
         /// </summary>
         protected override void OpposityControlsSelected(object sender, TabControlEventArgs e)
         {
-            FillOpposityListAndCheckSelectedItems(ArrowManager.Instance.GetSlavesDataByMasterData((MasterData)ExpertData));                 
+            var checkedItems = new List<ExpertData>();
+            foreach (object item in clbExpertsList.CheckedItems)
+                checkedItems.Add((ExpertData)item);
+            FillOpposityListAndCheckSelectedItems(checkedItems);
         }
 
         protected override void FillOpposityListAndCheckSelectedItems(List<ExpertData> selectedItems)
