@@ -82,6 +82,7 @@ namespace VisualConfigurator.Forms.VisualExperts
             this.ExpertData = expertData;
             tbName.Text = this.ExpertData.ConfiguratorName;
             mtFolder.SetMtFolder(this.ExpertData.MtPath);
+            tbSuffix.Text = this.ExpertData.Suffix;
             if (expertData.Chart == null)
             {
                 return;
@@ -398,7 +399,7 @@ namespace VisualConfigurator.Forms.VisualExperts
             {
                 this.ChangedData = true;
             }
-            else if (this.cbCharts.SelectedText != this.ExpertData.Chart.ToString())
+            else if (this.cbCharts.Text != this.ExpertData.Chart.ToString())
             {
                 this.ChangedData = true;
             }
@@ -979,6 +980,7 @@ namespace VisualConfigurator.Forms.VisualExperts
             this.cbCharts.Name = "cbCharts";
             this.cbCharts.Size = new System.Drawing.Size(320, 21);
             this.cbCharts.TabIndex = 11;
+            this.cbCharts.SelectedIndexChanged += new System.EventHandler(this.cbCharts_SelectedIndexChanged);
             // 
             // ExpertParametersForm
             // 
