@@ -346,7 +346,7 @@ namespace VisualConfigurator.Forms.VisualExperts
         /// </summary>
         private void PanelPaint(object sender, PaintEventArgs e)
         {
-            Graphics graphics = panel.CreateGraphics();
+            Graphics graphics = e.Graphics;
             Pen pen = new Pen(Color.SteelBlue, 1);
             graphics.DrawRectangle(pen, new Rectangle(0, 0, panel.Width - 1, panel.Height - 1));
             pen.Dispose();
