@@ -63,8 +63,7 @@ namespace VisualConfigurator
 
         /// <summary>
         /// Draws into the off-screen buffer, not onto the screen. With message at (3,45) and width
-        /// 263, the line starts at (134,35). End points use Location, which is in parent
-        /// coordinates.
+        /// 263, the line starts at (134,35). End points are in client coordinates.
         /// </summary>
         private void SetArrowPosition(ArrowPosition position)
         {
@@ -83,13 +82,13 @@ namespace VisualConfigurator
             switch (position)
             {
                 case ArrowPosition.TopLeft:
-                    _graphics.DrawLine(pen, startPointX, startPointY, Location.X + 20, Location.Y + 5);
+                    _graphics.DrawLine(pen, startPointX, startPointY, 20, 5);
                     break;
                 case ArrowPosition.Top:
-                _graphics.DrawLine(pen, startPointX, startPointY, Location.X + Width / 2, Location.Y + 5);
+                _graphics.DrawLine(pen, startPointX, startPointY, Width / 2, 5);
                     break;
                 case ArrowPosition.TopRight:
-                    _graphics.DrawLine(pen, startPointX, startPointY, Location.X + Width - 20, Location.Y + 5);
+                    _graphics.DrawLine(pen, startPointX, startPointY, Width - 20, 5);
                     break;
             }
 
