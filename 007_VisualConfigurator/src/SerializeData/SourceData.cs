@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Xml.Serialization;
 using VisualConfigurator.Managers;
 
@@ -142,7 +143,7 @@ namespace VisualConfigurator.SerializeData
                 return false;
 
             return base.Equals(obj)
-                   && Receivers.Equals(it.Receivers)
+                   && Receivers.SequenceEqual(it.Receivers)
                    && RemoveSymbolPreffix == it.RemoveSymbolPreffix
                    && RemoveSymbolSuffix == it.RemoveSymbolSuffix
                    && CopyLong == it.CopyLong
