@@ -133,8 +133,8 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
         {
             int distance = (newDesiredLocationX - oldLocationX);
             int deltaWidth = (newDesiredWidth - oldWidth);
-            int leftIncrement = 5 * Math.Sign(distance);
-            int widthIncrement = 10 * Math.Sign(deltaWidth);
+            int leftIncrement = distance == 0 ? 5 : 5 * Math.Sign(distance);
+            int widthIncrement = deltaWidth == 0 ? 10 : 10 * Math.Sign(deltaWidth);
             int leftSteps = Math.Abs(distance / leftIncrement);
             int leftRest = (distance % leftIncrement);
             int WidthSteps = Math.Abs(deltaWidth / widthIncrement);
