@@ -360,6 +360,8 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
                     rbOpenAtNotWorse.Checked = true;
                     nupWorsePips.Value = Math.Abs(rData.TopExecutionPriceBorderLong);
                 }
+            } else {
+                rbOpenAtCurrentMarket.Checked = true;
             }
 
             if(rData.WaitForCloseType == WaitForCloseTypes.None) {
