@@ -97,6 +97,10 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfiguratio
                     // rbCopyPendingAndExecutionParameter_CheckedChanged, which reassigns the four
                     // pending checkboxes set above.
                     rbCopyPendingAndExecution.Checked = true;
+                    cbDoNotCopyBuyLimit.Checked = !sourceData.CopyBuyLimit;
+                    cbDoNotCopyBuyStop.Checked = !sourceData.CopyBuyStop;
+                    cbDoNotCopySellLimit.Checked = !sourceData.CopySellLimit;
+                    cbDoNotCopySellStop.Checked = !sourceData.CopySellStop;
                 }
                 else if (sourceData.CopyPendingExecutionOrders)
                 {
