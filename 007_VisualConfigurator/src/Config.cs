@@ -131,9 +131,12 @@ namespace VisualConfigurator
             {
                 configuration = DeserializeConfiguration(path); 
                 
-                // DeserializeConfiguration handles its own failures and returns an empty
-                // Configuration, so this clear also runs after a failed read.
-                SchemeManager.Instance.RemoveAllArowsAndConfigurators();
+                // DeserializeConfiguration reports its own failures and returns null, so the
+                // current scheme is cleared only after a successful read.
+                if (configuration != null)
+                {
+                    SchemeManager.Instance.RemoveAllArowsAndConfigurators();
+                }
             }
             catch (InvalidOperationException _invalidEx) // occurs when scheme xml file has incorrect structure
             {   
@@ -177,7 +180,7 @@ namespace VisualConfigurator
                 Logger.Instance.LogException(ex);
                 // Here the user is told, but the file is kept.
                 new MagicMB("Was not able to load copying scheme. Please setup copying scheme again.", "", MessageType.Error).ShowDialog();
-                return new Configuration();
+                return null;
             }
         }
        
@@ -206,23 +209,25 @@ namespace VisualConfigurator
         /// </summary>
         private void SerializeConfiguration(string filePath)
         {
-            // If serialization then fails, the old file is already gone. SaveConfig only logs the
-            // error.
-            if (File.Exists(filePath))
-            {
-                File.Delete(filePath);
-            }
-
             List<ExpertData> expertData = SchemeManager.Instance.GetAllExpertData();
             List<Arrow> arrows = SchemeManager.Instance.ArrowList;
 
             var configuration = new Configuration(expertData, arrows);
 
-            using (var writer = new StreamWriter(filePath))
+            // The scheme is serialized to memory before the old file is deleted, so if
+            // serialization fails the old file stays. SaveConfig only logs the error.
+            var buffer = new MemoryStream();
+            using (var writer = new StreamWriter(buffer))
             {
                 var xmlSerializer = new XmlSerializer(typeof(Configuration));
                 xmlSerializer.Serialize(writer, configuration);
             }
+
+            if (File.Exists(filePath))
+            {
+                File.Delete(filePath);
+            }
+            File.WriteAllBytes(filePath, buffer.ToArray());
         }
 
         public void LoadArrowsData()

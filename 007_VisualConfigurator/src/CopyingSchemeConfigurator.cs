@@ -508,7 +508,17 @@ namespace VisualConfigurator
         private void LoadData()
         {
             var fileName = openFileDialog.FileName;
-            LoadDataFromFile(fileName);
+            flpMasters.ControlAdded -= flpMasters_ControlAdded;
+            flpSlaves.ControlAdded -= flpMasters_ControlAdded;
+            try
+            {
+                LoadDataFromFile(fileName);
+            }
+            finally
+            {
+                flpMasters.ControlAdded += flpMasters_ControlAdded;
+                flpSlaves.ControlAdded += flpMasters_ControlAdded;
+            }
         }
 
         /// <summary>
@@ -517,10 +527,13 @@ namespace VisualConfigurator
         /// <param name="fileName">Name of the file from where data will be loaded.</param>
         private void LoadDataFromFile(string fileName)
         {
-            // Order matters: the panels are cleared first, then the expert controls are built, and
-            // the routes are loaded last, after the experts they join have been added.
-            RemoveExistsConfigurators();
+            // Order matters: the file is read first, and a file that cannot be read leaves the
+            // scheme as it is. Then the panels are cleared, the expert controls are built, and the
+            // routes are loaded last, after the experts they join have been added.
             var configuration = Config.Instance.LoadData(fileName);
+            if (configuration == null)
+                return;
+            RemoveExistsConfigurators();
             FillConfigurators(configuration);
             Config.Instance.LoadArrows(configuration.Arrows);
 
@@ -844,9 +857,20 @@ namespace VisualConfigurator
                 var mtPath = Path.Combine(expert.MtPath, "terminal.exe");
                 foreach (var item in Process.GetProcessesByName("terminal"))
                 {
-                    if (item.MainModule.FileName.Equals(mtPath))
+                    try
                     {
-                        isOpen = true;
+                        if (item.MainModule.FileName.Equals(mtPath))
+                        {
+                            isOpen = true;
+                        }
+                    }
+                    catch (ThreadAbortException)
+                    {
+                        throw;
+                    }
+                    catch (Exception ex)
+                    {
+                        Logger.Instance.LogException(ex, "");
                     }
                 }
                 // A terminal is started only if no running "terminal" process has this exact

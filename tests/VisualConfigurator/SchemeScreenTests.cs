@@ -191,12 +191,36 @@ namespace ForexTradeCopier.Tests.VisualConfigurator
                 Assert.Equal(source.ExpertData.Guid, route.StartingPoint.ExpertData.Guid);
                 Assert.Equal(receiver.ExpertData.Guid, route.EndPoint.ExpertData.Guid);
 
+                // A file that cannot be read is reported and leaves the scheme on the screen.
+                string broken = Path.Combine(scheme.Root, "broken.fc");
+                File.WriteAllText(broken, "<Configuration><ExpertData>");
+                var said = new List<string>();
+                SchemeScreen.Answer(said);
+                SchemeScreen.ChooseFile(FormDriver.Field<OpenFileDialog>(scheme.Screen, "openFileDialog"), broken);
+                scheme.Screen.LoadScheme();
+                Assert.Contains("Was not able to load copying scheme", Assert.Single(said));
+                Assert.Single(scheme.Boxes(true));
+                Assert.Equal(2, SchemeManager.Instance.GetAllExpertData().Count);
+                Assert.Single(SchemeManager.Instance.ArrowList);
+
                 // The main window saves the last scheme when it closes.
                 Config.Instance.SaveConfig(VisualConfiguratorConstants.LastSchemeFile);
                 scheme.Start();
                 Assert.Equal(source.ExpertData.Guid, scheme.Boxes(true).Single().ExpertData.Guid);
                 Assert.Equal(receiver.ExpertData.Guid, scheme.Boxes(false).Single().ExpertData.Guid);
                 Assert.Single(SchemeManager.Instance.ArrowList);
+
+                // A receiver without a route gets none when the scheme is loaded.
+                var unrouted = scheme.Add(false, scheme.NewTerminal());
+                scheme.ChooseInNextContextMenu("Delete all relations");
+                FormDriver.Call(unrouted, "ControlMouseClick", null, new MouseEventArgs(MouseButtons.Right, 1, 10, 10, 0));
+                file = Path.Combine(scheme.Root, "scheme2.fc");
+                SchemeScreen.ChooseFile(FormDriver.Field<SaveFileDialog>(scheme.Screen, "saveFileDialog"), file);
+                scheme.Screen.SaveScheme();
+                SchemeScreen.ChooseFile(FormDriver.Field<OpenFileDialog>(scheme.Screen, "openFileDialog"), file);
+                scheme.Screen.LoadScheme();
+                Assert.Equal(2, scheme.Boxes(false).Count);
+                Assert.Single(((SourceData)scheme.Boxes(true).Single().ExpertData).Receivers);
             }
         }
 
