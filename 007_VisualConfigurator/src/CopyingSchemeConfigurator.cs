@@ -547,11 +547,8 @@ namespace VisualConfigurator
         {
             // Both panels are subscribed. The placeholder and any other non-configurator children
             // are ignored by SubscribeContols.
-            var receivers = flpMasters.Controls;
-            var sources = flpSlaves.Controls;
-
-            SubscribeContols(receivers);
-            SubscribeContols(sources);
+            SubscribeContols(flpMasters.Controls);
+            SubscribeContols(flpSlaves.Controls);
         }
 
         /// <summary>

@@ -647,7 +647,7 @@ namespace VisualConfigurator.Managers
 			}
 
 			var sourceData = sourceSide.ExpertData as SourceData;
-			if(sourceData.ExistsReceiverInScheme(receiverSide.ExpertData.Guid))
+			if(sourceData.ExistsReceiverInSource(receiverSide.ExpertData.Guid))
 				return;
 
 			if(IsIncorrectSides(sourceSide.ExpertData.MtPath, receiverSide.ExpertData.MtPath))

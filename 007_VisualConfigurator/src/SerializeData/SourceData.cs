@@ -192,7 +192,7 @@ namespace VisualConfigurator.SerializeData
 
             foreach (var receiver in receivers)
             {
-                if (!ExistsReceiverInScheme(receiver.Guid))
+                if (!ExistsReceiverInSource(receiver.Guid))
                 {
                     var receiverInfo = new ReceiverInfoForSource
                     {
@@ -211,7 +211,7 @@ namespace VisualConfigurator.SerializeData
             var receiversForDelete = new List<ReceiverInfoForSource>();
             foreach (var receiver in Receivers)
             {
-                if (!ExistsReceiverInSource(receiver.Guid))
+                if (!ExistsReceiverInScheme(receiver.Guid))
                     receiversForDelete.Add(receiver);
             }
 
@@ -222,7 +222,7 @@ namespace VisualConfigurator.SerializeData
         /// <summary>
         /// Looks only at this source's own Receivers list, not at SchemeManager.
         /// </summary>
-        public bool ExistsReceiverInScheme(Guid guid)
+        public bool ExistsReceiverInSource(Guid guid)
         {
             foreach (var receiver in Receivers)
                 if (receiver.Guid.Equals(guid))
@@ -231,7 +231,7 @@ namespace VisualConfigurator.SerializeData
             return false;
         }
 
-        private bool ExistsReceiverInSource(Guid guid)
+        private bool ExistsReceiverInScheme(Guid guid)
         {
             // Asks SchemeManager again on every call. CheckIfSomeReceiversWasDeleted calls this
             // once per entry, so the query repeats for each receiver.

@@ -532,28 +532,28 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
 
             // If either threshold field is tinted, the loss-limit field is tinted with it.
             // Otherwise all three return to their default colour.
-            bool isVs = false;
+            bool anyInvalid = false;
 
-            if(IsClosePipsBetterThanSourceCloseValid()) {
+            if(IsClosePipsBetterThanSourceCloseInvalid()) {
                 nupClosePipsBetterThanSourceClosePrice.BackColor = warnColor;
-                isVs = true;
+                anyInvalid = true;
             } else {
                 nupClosePipsBetterThanSourceClosePrice.ResetBackColor();
             }
-            if(IsClosePipsInProfitValid()) {
+            if(IsClosePipsInProfitInvalid()) {
                 nupClosePipsInProfit.BackColor = warnColor;
-                isVs = true;
+                anyInvalid = true;
             } else {
                 nupClosePipsInProfit.ResetBackColor();
             }
-            if(isVs) {
+            if(anyInvalid) {
                 nupCloseAnywayPips.BackColor = warnColor;
             } else {
                 nupCloseAnywayPips.ResetBackColor();
             }
         }
 
-        private bool IsClosePipsInProfitValid() {
+        private bool IsClosePipsInProfitInvalid() {
             // True when the box is checked, this mode is selected and the loss limit is below the
             // negated profit threshold. For example, threshold -20 and limit 15 gives 15 < 20, so
             // the close-anyway exit would come first.
@@ -561,7 +561,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
                    rbWaitForCloseBasedOnProfit.Checked;
         }
 
-        private bool IsClosePipsBetterThanSourceCloseValid() {
+        private bool IsClosePipsBetterThanSourceCloseInvalid() {
             return nupCloseAnywayPips.Value < -nupClosePipsBetterThanSourceClosePrice.Value && cbCloseAnyway.Checked &&
                    rbWaitForCloseBasedOnSourceClosePrice.Checked;
         }
