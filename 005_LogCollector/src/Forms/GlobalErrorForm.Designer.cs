@@ -92,7 +92,7 @@ namespace LogCollector.Forms
          this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 36F));
          this.tableLayoutPanel1.Size = new System.Drawing.Size(347, 36);
          this.tableLayoutPanel1.TabIndex = 3;
-         this.tableLayoutPanel1.Resize += new System.EventHandler(this.lbMessageText_SizeChanged);
+         this.tableLayoutPanel1.Resize += new System.EventHandler(this.tableLayoutPanel1_Resize);
          // 
          // pctrBxErrorLogo
          // 

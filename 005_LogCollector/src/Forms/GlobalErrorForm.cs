@@ -78,7 +78,7 @@ namespace LogCollector.Forms
 
       private int _appliedPanelWidth = 254;
 
-      private void lbMessageText_SizeChanged(object sender, EventArgs e)
+      private void tableLayoutPanel1_Resize(object sender, EventArgs e)
       {
          // Wired to the panel's Resize event. Each call grows the form by the panel's change since the
          // size last applied, starting from 254x29, so a panel first 400 wide adds 146 to the width.

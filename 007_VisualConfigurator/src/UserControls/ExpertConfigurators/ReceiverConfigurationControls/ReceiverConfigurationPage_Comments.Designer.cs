@@ -93,8 +93,8 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
             this.tbReplaceComment.Size = new System.Drawing.Size(155, 30);
             this.tbReplaceComment.TabIndex = 10;
             this.tbReplaceComment.TextFormat = "";
-            this.tbReplaceComment.TextChanged += new System.EventHandler(this.tbFixedComment_TextChanged);
-            this.tbReplaceComment.Enter += new System.EventHandler(this.tbFixedComment_Enter);
+            this.tbReplaceComment.TextChanged += new System.EventHandler(this.tbReplaceComment_TextChanged);
+            this.tbReplaceComment.Enter += new System.EventHandler(this.tbReplaceComment_Enter);
             // 
             // hlpIcnSetComment
             // 

@@ -87,12 +87,12 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
         /// <summary>
         /// Typing in the text box selects the fixed-text option.
         /// </summary>
-        private void tbFixedComment_TextChanged(object sender, EventArgs e)
+        private void tbReplaceComment_TextChanged(object sender, EventArgs e)
         {
             rbReplaceComment.Checked = true;
         }
 
-        private void tbFixedComment_Enter(object sender, EventArgs e)
+        private void tbReplaceComment_Enter(object sender, EventArgs e)
         {
             rbReplaceComment.Checked = true;
         }

@@ -228,7 +228,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
             this.cbFilterByTotalSum.Size = new System.Drawing.Size(169, 25);
             this.cbFilterByTotalSum.TabIndex = 0;
             this.cbFilterByTotalSum.UseVisualStyleBackColor = true;
-            this.cbFilterByTotalSum.CheckedChanged += new System.EventHandler(this.cbIgnoreByTotalSum_CheckedChanged);
+            this.cbFilterByTotalSum.CheckedChanged += new System.EventHandler(this.cbFilterByTotalSum_CheckedChanged);
             // 
             // lblTotalSumOfLots
             // 

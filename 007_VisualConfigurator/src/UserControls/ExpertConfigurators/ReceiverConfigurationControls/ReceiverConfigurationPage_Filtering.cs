@@ -121,7 +121,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
             cbSymbolFilter.Checked = allowedSymbols.Count > 0 || disallowedSymbols.Count > 0;
         }
 
-        private void cbIgnoreByTotalSum_CheckedChanged(object sender, System.EventArgs e)
+        private void cbFilterByTotalSum_CheckedChanged(object sender, System.EventArgs e)
         {
             // The pending-orders option means nothing without the lot-sum limit, so it is shown
             // only while that filter is ticked.

@@ -77,7 +77,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
       this.rbEnableReverseMode.Size = new System.Drawing.Size(471, 52);
       this.rbEnableReverseMode.TabIndex = 2;
       this.rbEnableReverseMode.UseVisualStyleBackColor = true;
-      this.rbEnableReverseMode.CheckedChanged += new System.EventHandler(this.localizableRadioButton2_CheckedChanged);
+      this.rbEnableReverseMode.CheckedChanged += new System.EventHandler(this.rbEnableReverseMode_CheckedChanged);
       // 
       // linkWhatIsReverseMode
       // 

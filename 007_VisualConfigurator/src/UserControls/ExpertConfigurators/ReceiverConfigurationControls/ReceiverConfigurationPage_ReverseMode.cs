@@ -9,7 +9,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
             this.InitializeComponent();
         }
 
-        private void localizableRadioButton2_CheckedChanged(object sender, EventArgs e) {
+        private void rbEnableReverseMode_CheckedChanged(object sender, EventArgs e) {
             this.gbReverseModeDetails.Visible = this.rbEnableReverseMode.Checked;
             // The two radio buttons sit in separate FlowLayoutPanels, so WinForms does not group
             // them; these handlers keep exactly one checked. Setting Checked to its current value

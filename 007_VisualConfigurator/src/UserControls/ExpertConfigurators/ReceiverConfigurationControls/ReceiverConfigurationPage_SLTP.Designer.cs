@@ -152,8 +152,8 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
 			this.nupFixedSL.Name = "nupFixedSL";
 			this.nupFixedSL.Size = new System.Drawing.Size(53, 29);
 			this.nupFixedSL.TabIndex = 15;
-			this.nupFixedSL.ValueChanged += new System.EventHandler(this.fixedLotValuesInteration);
-			this.nupFixedSL.Enter += new System.EventHandler(this.fixedLotValuesInteration);
+			this.nupFixedSL.ValueChanged += new System.EventHandler(this.fixedSLTPValuesInteraction);
+			this.nupFixedSL.Enter += new System.EventHandler(this.fixedSLTPValuesInteraction);
 			// 
 			// newStyleLabel2
 			// 
@@ -191,8 +191,8 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
 			this.nupFixedTP.Name = "nupFixedTP";
 			this.nupFixedTP.Size = new System.Drawing.Size(52, 29);
 			this.nupFixedTP.TabIndex = 15;
-			this.nupFixedTP.ValueChanged += new System.EventHandler(this.fixedLotValuesInteration);
-			this.nupFixedTP.Enter += new System.EventHandler(this.fixedLotValuesInteration);
+			this.nupFixedTP.ValueChanged += new System.EventHandler(this.fixedSLTPValuesInteraction);
+			this.nupFixedTP.Enter += new System.EventHandler(this.fixedSLTPValuesInteraction);
 			// 
 			// newStyleLabel4
 			// 

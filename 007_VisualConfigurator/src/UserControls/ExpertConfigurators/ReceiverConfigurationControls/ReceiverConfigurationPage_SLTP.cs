@@ -22,7 +22,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
 		/// <summary>
 		/// Typing in or entering either pip box selects fixed mode.
 		/// </summary>
-		private void fixedLotValuesInteration(object sender, EventArgs e)
+		private void fixedSLTPValuesInteraction(object sender, EventArgs e)
 		{
 			this.rbSetFixed.Checked = true;
 			SetColorNup();

@@ -163,7 +163,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfiguratio
             summaryWriteAdvancedLogs.SummaryDescription = SourceSummaryDescriber.Instance.GetDescriptionWriteAdvancedLogs(sourceData);
         }
 
-        private void ReceiverConfigurationSummary_Enter(object sender, EventArgs e)
+        private void SourceConfigurationSummary_Enter(object sender, EventArgs e)
         {
         }
 
@@ -494,7 +494,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfiguratio
             this.LocalizeID = 451;
             this.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
             this.Name = "SourceConfigurationSummary";
-            this.Enter += new System.EventHandler(this.ReceiverConfigurationSummary_Enter);
+            this.Enter += new System.EventHandler(this.SourceConfigurationSummary_Enter);
             this.Controls.SetChildIndex(this.flpAllSummaries, 0);
             this.flpAllSummaries.ResumeLayout(false);
             this.flpAllSummaries.PerformLayout();

@@ -157,7 +157,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
             }
         }
 
-        private void lbAllMappings_KeyDown(object sender, KeyEventArgs e)
+        private void lvAllMappings_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyData == Keys.F2 && lvAllMappings.SelectedItems.Count == 1)
             {
@@ -170,7 +170,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
             }
         }
 
-        private void lbAllMappings_MouseDoubleClick(object sender, MouseEventArgs e)
+        private void lvAllMappings_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             if (lvAllMappings.SelectedItems.Count == 1)
             {
@@ -223,8 +223,8 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
             this.lvAllMappings.UseCompatibleStateImageBehavior = false;
             this.lvAllMappings.View = View.Details;
             this.lvAllMappings.SelectedIndexChanged += new EventHandler(this.lvAllMappings_SelectedIndexChanged);
-            this.lvAllMappings.KeyDown += new KeyEventHandler(this.lbAllMappings_KeyDown);
-            this.lvAllMappings.MouseDoubleClick += new MouseEventHandler(this.lbAllMappings_MouseDoubleClick);
+            this.lvAllMappings.KeyDown += new KeyEventHandler(this.lvAllMappings_KeyDown);
+            this.lvAllMappings.MouseDoubleClick += new MouseEventHandler(this.lvAllMappings_MouseDoubleClick);
             // 
             // theOnlyColumn
             // 
