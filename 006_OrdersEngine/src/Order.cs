@@ -107,7 +107,7 @@ namespace OrdersEngine
         public double Lot { get; set; }
         public double PreviousLot { get; set; }
         public DateTime OpenTime { get; set; }
-        public DateTime? ExpirationDate1 { get; set; }
+        public DateTime? ExpirationDate { get; set; }
         public string Comment { get; set; }
         public long GmtVsLocalTimeDifferenceInHours { get; set; }
         public long MagicNumber { get; set; }

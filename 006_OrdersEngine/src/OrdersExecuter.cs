@@ -240,7 +240,7 @@ namespace OrdersEngine
                 order.AccountNumber, 
                 order.AccountEquity, 
                 order.AccountBalance,
-                Utils.GetMtDateTime(order.ExpirationDate1),
+                Utils.GetMtDateTime(order.ExpirationDate),
                 GetCustomParameters(order)   
             );
 

@@ -64,7 +64,7 @@ namespace NorraLio.Lib.Localizator
     }
 
     /// <summary>Phrases of the receiver summary.</summary>
-    public static class res
+    public static class ReceiverSummaryPhrases
     {
         public const int Add = 15000;
         public const int AddPipsSlTp = 15001;

@@ -117,8 +117,7 @@ namespace ForexTradeCopier2.OrdersManagement
             result.TakeProfit = terminalOrder.TakeProfit;
             result.Lot = terminalOrder.Lot;
             result.OpenTime = terminalOrder.OpenTime;
-            // Filled from ExpirationDate1.
-            result.ExpirationDate = terminalOrder.ExpirationDate1;
+            result.ExpirationDate = terminalOrder.ExpirationDate;
             result.Comment = terminalOrder.Comment;
             result.MagicNumber = terminalOrder.MagicNumber;
             result.CurrentProfit = terminalOrder.CurrentProfit;

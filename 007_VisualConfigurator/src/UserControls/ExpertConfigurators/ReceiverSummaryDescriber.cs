@@ -98,18 +98,18 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
             // result whose text reads as plain copying.
             if (!currentReceiverData.ReverseMode)
             {
-                result.Text = Localizator.Instance.GetPhrase(res.CopyTheSameOrderTypes, "Copy the same order types (Buy -> Buy, Sell -> Sell etc.)");
+                result.Text = Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.CopyTheSameOrderTypes, "Copy the same order types (Buy -> Buy, Sell -> Sell etc.)");
             }
             else
             {
-                result.Text = Localizator.Instance.GetPhrase(res.ReverseMode, "Reverse orders (Buy -> Sell, Sell -> Buy etc.).");
+                result.Text = Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.ReverseMode, "Reverse orders (Buy -> Sell, Sell -> Buy etc.).");
                 if (currentReceiverData.Reverse_SL_TP_InReverseMode)
                 {
-                    result.Text += string.Format(" {0}", Localizator.Instance.GetPhrase(res.ReverseMode2, "Reverse SL and TP levels for copied trades."));
+                    result.Text += string.Format(" {0}", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.ReverseMode2, "Reverse SL and TP levels for copied trades."));
                 }
                 if (currentReceiverData.UseSpreadsInReverseMode)
                 {
-                    result.Text += string.Format(" {0}", Localizator.Instance.GetPhrase(res.ReverseMode3, "Change pending orders’ entry price according to spreads."));
+                    result.Text += string.Format(" {0}", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.ReverseMode3, "Change pending orders’ entry price according to spreads."));
                 }
             }
             return result;
@@ -128,24 +128,24 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
             // described when an earlier one applies.
             if (result.IsDefault)
             {
-                result.Text = Localizator.Instance.GetPhrase(res.UseTheSameSlTp, "Use the same SL and TP values in points for copied orders.");
+                result.Text = Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.UseTheSameSlTp, "Use the same SL and TP values in points for copied orders.");
             }
             else if (currentReceiverData.Ignore_SL_TP_ForMarketOrders)
             {
-                result.Text = Localizator.Instance.GetPhrase(res.CopyOrdersWithoutSlTp, "Copy orders without SL and TP levels.");
+                result.Text = Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.CopyOrdersWithoutSlTp, "Copy orders without SL and TP levels.");
             }
             else if (currentReceiverData.StopLossPips > 0 || currentReceiverData.TakeProfitPips > 0)
             {
-                result.Text = Localizator.Instance.GetPhrase(res.IgnoreSlTpOfOrig, "Ignore SL and TP of original order and always set SL=") + currentReceiverData.StopLossPips + Localizator.Instance.GetPhrase(res.UseSlTpOfOrig1, " and TP=") + currentReceiverData.TakeProfitPips + Localizator.Instance.GetPhrase(res.UseSlTpOfOrig2, " for copied orders");
+                result.Text = Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.IgnoreSlTpOfOrig, "Ignore SL and TP of original order and always set SL=") + currentReceiverData.StopLossPips + Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.UseSlTpOfOrig1, " and TP=") + currentReceiverData.TakeProfitPips + Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.UseSlTpOfOrig2, " for copied orders");
             }
             else if (currentReceiverData.AddPipsToSLTP)
             {
-                result.Text = string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(res.Add, "Add"),
-                    currentReceiverData.AddPipsSLTP, Localizator.Instance.GetPhrase(res.AddPipsSlTp, "pips to SL and TP values for copied orders."));
+                result.Text = string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.Add, "Add"),
+                    currentReceiverData.AddPipsSLTP, Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.AddPipsSlTp, "pips to SL and TP values for copied orders."));
             }
             else
             {
-                result.Text = Localizator.Instance.GetPhrase(res.DontModifySLTP, "Use the same SL and TP levels for copied orders even if current market price on Receiver account is different.");
+                result.Text = Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.DontModifySLTP, "Use the same SL and TP levels for copied orders even if current market price on Receiver account is different.");
             }
             return result;
         }
@@ -171,29 +171,29 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
             {
                 if (currentReceiverData.TopExecutionPriceBorderLong == 0)
                 {
-                    result.Text = Localizator.Instance.GetPhrase(res.WaitForOpenPrice, "Open order if current market price is the same or better than original open price.");
+                    result.Text = Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.WaitForOpenPrice, "Open order if current market price is the same or better than original open price.");
                 }
                 else if (currentReceiverData.TopExecutionPriceBorderLong < 0)
                 {
-                    result.Text = string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(res.WaitForOpenPrice2, "Open order if current market price on Receiver account is"),
-                        Math.Abs(currentReceiverData.TopExecutionPriceBorderLong), Localizator.Instance.GetPhrase(res.WaitForOpenPrice3, "pips better than original open price."));
+                    result.Text = string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.WaitForOpenPrice2, "Open order if current market price on Receiver account is"),
+                        Math.Abs(currentReceiverData.TopExecutionPriceBorderLong), Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.WaitForOpenPrice3, "pips better than original open price."));
                 }
                 else
                 {
-                    result.Text = string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(res.WaitForOpenPrice4, "Open order if current market price is no more than"),
-                        Math.Abs(currentReceiverData.TopExecutionPriceBorderLong), Localizator.Instance.GetPhrase(res.WaitForOpenPrice5, "pips worse than original open price."));
+                    result.Text = string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.WaitForOpenPrice4, "Open order if current market price is no more than"),
+                        Math.Abs(currentReceiverData.TopExecutionPriceBorderLong), Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.WaitForOpenPrice5, "pips worse than original open price."));
                 }
             }
             else
             {
-                result.Text = Localizator.Instance.GetPhrase(res.WaitForOpenPrice6, "Execute orders at the current market price of this account. ");
+                result.Text = Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.WaitForOpenPrice6, "Execute orders at the current market price of this account. ");
             }
             // The closing sentence is always appended after the opening one, with a leading space.
             // WaitForCloseType 0 means close right after the Source closes; Master and BreakEven
             // add their pip thresholds. Any other value appends nothing.
             if (currentReceiverData.WaitForCloseType == 0)
             {
-                result.Text += string.Format(" {0}", Localizator.Instance.GetPhrase(res.WaitForOpenPrice7, "Close order immediately after it is closed on Source account"));
+                result.Text += string.Format(" {0}", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.WaitForOpenPrice7, "Close order immediately after it is closed on Source account"));
             }
             else if (currentReceiverData.WaitForCloseType == WaitForCloseTypes.Master)
             {
@@ -201,28 +201,28 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
                 // the minimum profit pips are shown.
                 if (currentReceiverData.CloseAnywayByMaxLoss)
                 {
-                    result.Text += string.Format(" {0} {1} {2} {3} {4}", Localizator.Instance.GetPhrase(res.WaitForOpenPrice9, "Close order if current market price is"),
-                        currentReceiverData.MinProfitPipsWhileWaitForClose, Localizator.Instance.GetPhrase(res.WaitForOpenPrice10, "pips better or"),
-                        currentReceiverData.MaxLosesInPipsWhileWaitForClose, Localizator.Instance.GetPhrase(res.WaitForOpenPrice11, "pips worse than original close price."));
+                    result.Text += string.Format(" {0} {1} {2} {3} {4}", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.WaitForOpenPrice9, "Close order if current market price is"),
+                        currentReceiverData.MinProfitPipsWhileWaitForClose, Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.WaitForOpenPrice10, "pips better or"),
+                        currentReceiverData.MaxLosesInPipsWhileWaitForClose, Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.WaitForOpenPrice11, "pips worse than original close price."));
                 }
                 else
                 {
-                    result.Text += string.Format(" {0} {1} {2}", Localizator.Instance.GetPhrase(res.WaitForOpenPrice12, "Close order if current market price is"),
-                        currentReceiverData.MinProfitPipsWhileWaitForClose, Localizator.Instance.GetPhrase(res.WaitForOpenPrice13, "pips better than original close price."));
+                    result.Text += string.Format(" {0} {1} {2}", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.WaitForOpenPrice12, "Close order if current market price is"),
+                        currentReceiverData.MinProfitPipsWhileWaitForClose, Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.WaitForOpenPrice13, "pips better than original close price."));
                 }
             }
             else if (currentReceiverData.WaitForCloseType == WaitForCloseTypes.BreakEven)
             {
                 if (currentReceiverData.CloseAnywayByMaxLoss)
                 {
-                    result.Text += string.Format(" {0} {1} {2} {3} {4}", Localizator.Instance.GetPhrase(res.WaitForOpenPrice15, "Close order if it has at least"),
-                        currentReceiverData.MinProfitPipsWhileWaitForClose, Localizator.Instance.GetPhrase(res.WaitForOpenPrice16, "pips profit or"),
-                        currentReceiverData.MaxLosesInPipsWhileWaitForClose, Localizator.Instance.GetPhrase(res.WaitForOpenPrice17, "pips loss"));
+                    result.Text += string.Format(" {0} {1} {2} {3} {4}", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.WaitForOpenPrice15, "Close order if it has at least"),
+                        currentReceiverData.MinProfitPipsWhileWaitForClose, Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.WaitForOpenPrice16, "pips profit or"),
+                        currentReceiverData.MaxLosesInPipsWhileWaitForClose, Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.WaitForOpenPrice17, "pips loss"));
                 }
                 else
                 {
-                    result.Text += string.Format(" {0} {1} {2}", Localizator.Instance.GetPhrase(res.WaitForOpenPrice18, "Close order if it has at least"),
-                        currentReceiverData.MinProfitPipsWhileWaitForClose, Localizator.Instance.GetPhrase(res.WaitForOpenPrice19, "pips profit"));
+                    result.Text += string.Format(" {0} {1} {2}", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.WaitForOpenPrice18, "Close order if it has at least"),
+                        currentReceiverData.MinProfitPipsWhileWaitForClose, Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.WaitForOpenPrice19, "pips profit"));
                 }
             }
             return result;
@@ -246,7 +246,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
             result.Text = string.Empty;
             if (result.IsDefault)
             {
-                result.Text = Localizator.Instance.GetPhrase(res.DontUseFilters, "Do not use any filters. Copy all orders from Source to Receiver account.");
+                result.Text = Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.DontUseFilters, "Do not use any filters. Copy all orders from Source to Receiver account.");
             }
             else
             {
@@ -256,34 +256,34 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
                 // so the sentences run on without extra separators.
                 if (currentReceiverData.PriceDifferencePips != _defaultReceiverData.PriceDifferencePips)
                 {
-                    result.Text += string.Format("{0} {1} {2} ", Localizator.Instance.GetPhrase(res.PriceDifferencePips1, "Do not copy orders if the difference between original price and current Receiver market price is more than"),
-                        currentReceiverData.PriceDifferencePips, Localizator.Instance.GetPhrase(res.PriceDifferencePips2, "pips. "));
+                    result.Text += string.Format("{0} {1} {2} ", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.PriceDifferencePips1, "Do not copy orders if the difference between original price and current Receiver market price is more than"),
+                        currentReceiverData.PriceDifferencePips, Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.PriceDifferencePips2, "pips. "));
                 }
                 if (currentReceiverData.ExpirationMinutes != _defaultReceiverData.ExpirationMinutes)
                 {
-                    result.Text += string.Format("{0} {1} {2} ", Localizator.Instance.GetPhrase(res.ExpirationMinutes1, "Do not copy orders which were opened on Source account more than"),
-                        currentReceiverData.ExpirationMinutes, Localizator.Instance.GetPhrase(res.ExpirationMinutes2, "minutes ago. "));
+                    result.Text += string.Format("{0} {1} {2} ", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.ExpirationMinutes1, "Do not copy orders which were opened on Source account more than"),
+                        currentReceiverData.ExpirationMinutes, Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.ExpirationMinutes2, "minutes ago. "));
                 }
                 // The list filters are placed between the expiration sentence and the order-count
                 // sentences. Their parts are separated by newlines, not spaces.
                 result.Text += GetFiltersDescription(currentReceiverData);
                 if (currentReceiverData.MaxNumberOfOrders != _defaultReceiverData.MaxNumberOfOrders)
                 {
-                    result.Text += string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(res.MaxNumberOfOrders1, "Do not copy new orders if Receiver account has"),
-                        currentReceiverData.MaxNumberOfOrders, Localizator.Instance.GetPhrase(res.MaxNumberOfOrders2, "or more opened orders. "));
+                    result.Text += string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.MaxNumberOfOrders1, "Do not copy new orders if Receiver account has"),
+                        currentReceiverData.MaxNumberOfOrders, Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.MaxNumberOfOrders2, "or more opened orders. "));
                 }
                 if (currentReceiverData.MaxNumberOfOrdersPerSymbol != _defaultReceiverData.MaxNumberOfOrdersPerSymbol)
                 {
-                    result.Text += string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(res.MaxNumberOfOrdersPerSymbol1, "Do not copy new orders for specific currency pair if Receiver account has"),
-                        currentReceiverData.MaxNumberOfOrdersPerSymbol, Localizator.Instance.GetPhrase(res.MaxNumberOfOrdersPerSymbol2, "or more opened order for this pair. "));
+                    result.Text += string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.MaxNumberOfOrdersPerSymbol1, "Do not copy new orders for specific currency pair if Receiver account has"),
+                        currentReceiverData.MaxNumberOfOrdersPerSymbol, Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.MaxNumberOfOrdersPerSymbol2, "or more opened order for this pair. "));
                 }
                 // Both bounds are printed when either one changes, so an unchanged bound is shown
                 // with its default value.
                 if (currentReceiverData.MinLotSize != _defaultReceiverData.MinLotSize || currentReceiverData.MaxLotSize != _defaultReceiverData.MaxLotSize)
                 {
-                    result.Text += string.Format("{0} {1} {2} {3} {4}", Localizator.Instance.GetPhrase(res.LotSizeFilter1, "Do not copy new orders if their lot size is smaller than"),
-                        currentReceiverData.MinLotSize, Localizator.Instance.GetPhrase(res.LotSizeFilter2, "lots or bigger than"),
-                        currentReceiverData.MaxLotSize, Localizator.Instance.GetPhrase(res.LotSizeFilter3, "lots. "));
+                    result.Text += string.Format("{0} {1} {2} {3} {4}", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.LotSizeFilter1, "Do not copy new orders if their lot size is smaller than"),
+                        currentReceiverData.MinLotSize, Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.LotSizeFilter2, "lots or bigger than"),
+                        currentReceiverData.MaxLotSize, Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.LotSizeFilter3, "lots. "));
                 }
                 if (currentReceiverData.MaxLotSum != _defaultReceiverData.MaxLotSum)
                 {
@@ -292,13 +292,13 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
                     // flag alone counts toward IsDefault but adds no text.
                     if (currentReceiverData.ConsiderPendingInMaxLotSum)
                     {
-                        result.Text += string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(res.MaxLotSummPending1, "Do not copy new market or pending orders if the total sum of opened orders is"),
-                            currentReceiverData.MaxLotSum, Localizator.Instance.GetPhrase(res.MaxLotSummPending2, "lots or bigger. "));
+                        result.Text += string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.MaxLotSummPending1, "Do not copy new market or pending orders if the total sum of opened orders is"),
+                            currentReceiverData.MaxLotSum, Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.MaxLotSummPending2, "lots or bigger. "));
                     }
                     else
                     {
-                        result.Text += string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(res.MaxLotSumm1, "Do not copy new market orders if the total sum of opened orders is"),
-                            currentReceiverData.MaxLotSum, Localizator.Instance.GetPhrase(res.MaxLotSumm2, "lots or bigger. "));
+                        result.Text += string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.MaxLotSumm1, "Do not copy new market orders if the total sum of opened orders is"),
+                            currentReceiverData.MaxLotSum, Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.MaxLotSumm2, "lots or bigger. "));
                     }
                 }
             }
@@ -355,12 +355,12 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
                 }
                 else
                 {
-                    return Localizator.Instance.GetPhrase(res.AllowedSymbols1, "Work with all currency pairs. Do not filter. ");
+                    return Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.AllowedSymbols1, "Work with all currency pairs. Do not filter. ");
                 }
             }
             else
             {
-                return string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(res.AllowedSymbols2, "Copy orders only for:"), allowedSymbolsList.GetUserFriendlyListDescription(", "), Localizator.Instance.GetPhrase(res.AllowedSymbols3, "currency pairs. Ignore orders for other currency pairs."));
+                return string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.AllowedSymbols2, "Copy orders only for:"), allowedSymbolsList.GetUserFriendlyListDescription(", "), Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.AllowedSymbols3, "currency pairs. Ignore orders for other currency pairs."));
             }
         }
 
@@ -378,12 +378,12 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
                 }
                 else
                 {
-                    return Localizator.Instance.GetPhrase(res.AllowedComments1, "Copy orders with any comments. Do not filter. ");
+                    return Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.AllowedComments1, "Copy orders with any comments. Do not filter. ");
                 }
             }
             else
             {
-                return string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(res.AllowedComments2, "Copy orders with"), allowedComments.GetUserFriendlyListDescription(", "), Localizator.Instance.GetPhrase(res.AllowedComments3, "comments only. Ignore orders with other comments. "));
+                return string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.AllowedComments2, "Copy orders with"), allowedComments.GetUserFriendlyListDescription(", "), Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.AllowedComments3, "comments only. Ignore orders with other comments. "));
             }
         }
 
@@ -397,7 +397,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
             result.Text = string.Empty;
             if (result.IsDefault)
             {
-                result.Text = Localizator.Instance.GetPhrase(res.EmergencyStop, "Do not stop the copying process automatically in any cases");
+                result.Text = Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.EmergencyStop, "Do not stop the copying process automatically in any cases");
             }
             else
             {
@@ -406,8 +406,8 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
                 // ends.
                 if (currentReceiverData.StopTradingWhenEquityIsLessThan != _defaultReceiverData.StopTradingWhenEquityIsLessThan)
                 {
-                    result.Text += string.Format("{0} {1} {2}\n", Localizator.Instance.GetPhrase(res.StopTradingWhenEquityIsLess, "Stop copying and close all orders if Equity level is less than"),
-                        currentReceiverData.StopTradingWhenEquityIsLessThan, Localizator.Instance.GetPhrase(res.InBaseCurrency, "in base currency of your account."));
+                    result.Text += string.Format("{0} {1} {2}\n", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.StopTradingWhenEquityIsLess, "Stop copying and close all orders if Equity level is less than"),
+                        currentReceiverData.StopTradingWhenEquityIsLessThan, Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.InBaseCurrency, "in base currency of your account."));
                 }
                 if (currentReceiverData.StopTradingOnDrawdownPercent != _defaultReceiverData.StopTradingOnDrawdownPercent)
                 {
@@ -417,8 +417,8 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
                 }
                 if (currentReceiverData.StopTradingOnDrawdownValue != _defaultReceiverData.StopTradingOnDrawdownValue)
                 {
-                    result.Text += string.Format("{0} {1} {2}\n", Localizator.Instance.GetPhrase(res.StopTradingOnDrawdownVal, "Stop copying and close all orders if Drawdown value is bigger than"),
-                        currentReceiverData.StopTradingOnDrawdownValue, Localizator.Instance.GetPhrase(res.InBaseCurrency, "in base currency of your account."));
+                    result.Text += string.Format("{0} {1} {2}\n", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.StopTradingOnDrawdownVal, "Stop copying and close all orders if Drawdown value is bigger than"),
+                        currentReceiverData.StopTradingOnDrawdownValue, Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.InBaseCurrency, "in base currency of your account."));
                 }
             }
             // Trim removes the trailing '\n' of the last line that was added. Newlines between
@@ -433,7 +433,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
             // the two cases apart.
             return new SummaryDescription {
                 IsDefault = _defaultReceiverData.Slippage == curreReceiverData.Slippage,
-                Text = string.Format("{0} {1}", curreReceiverData.Slippage, Localizator.Instance.GetPhrase(res.Pips, "pips."))
+                Text = string.Format("{0} {1}", curreReceiverData.Slippage, Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.Pips, "pips."))
             };
         }
 
@@ -442,7 +442,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
             // The number of tries is always shown, whether or not it is the default.
             return new SummaryDescription {
                 IsDefault = _defaultReceiverData.NumberOfTries == curreReceiverData.NumberOfTries,
-                Text = curreReceiverData.NumberOfTries + " " + Localizator.Instance.GetPhrase(res.MaxTries, "tries.")
+                Text = curreReceiverData.NumberOfTries + " " + Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.MaxTries, "tries.")
             };
         }
 
@@ -465,11 +465,11 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
             // is the default.
             if (currentReceiverData.AllowAutoAdjustingSymbolName)
             {
-                result.Text = Localizator.Instance.GetPhrase(res.Allow, "Allow");
+                result.Text = Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.Allow, "Allow");
             }
             else
             {
-                result.Text = Localizator.Instance.GetPhrase(res.DontAllow, "Do not allow");
+                result.Text = Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.DontAllow, "Do not allow");
             }
             return result;
         }
@@ -487,7 +487,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
             }
             else if (_defaultReceiverData.AllowAutoAdjustingSymbolName == currentReceiverData.AllowAutoAdjustingSymbolName)
             {
-                result.Text = Localizator.Instance.GetPhrase(res.Automatic, "Automatic");
+                result.Text = Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.Automatic, "Automatic");
             }
             else
             {
@@ -509,11 +509,11 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
             }
             else if (_defaultReceiverData.AllowAutoAdjustingSymbolName == currentReceiverData.AllowAutoAdjustingSymbolName)
             {
-                result.Text = Localizator.Instance.GetPhrase(res.Automatic, "Automatic");
+                result.Text = Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.Automatic, "Automatic");
             }
             else
             {
-                result.Text = Localizator.Instance.GetPhrase(res.DoNotUseSuffix, "Do not add any suffix");
+                result.Text = Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.DoNotUseSuffix, "Do not add any suffix");
             }
             return result;
         }
@@ -563,7 +563,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
             // are appended, so a fully default setup keeps "Play default sounds".
             if (result.IsDefault)
             {
-                result.Text = Localizator.Instance.GetPhrase(res.PlayDefaultSounds, "Play default sounds");
+                result.Text = Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.PlayDefaultSounds, "Play default sounds");
             }
             if (currentReceiverData.DoNotPlayAnySounds)
             {
@@ -573,21 +573,21 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
             {
                 if (currentReceiverData.OpenOrderSound != _defaultReceiverData.OpenOrderSound)
                 {
-                    result.Text += string.Format("{0} {1} {2}\n", Localizator.Instance.GetPhrase(res.UseThe, "Use"), currentReceiverData.OpenOrderSound, Localizator.Instance.GetPhrase(res.AsSoundFormarketOrder, "as the sound when copying new market order"));
+                    result.Text += string.Format("{0} {1} {2}\n", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.UseThe, "Use"), currentReceiverData.OpenOrderSound, Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.AsSoundFormarketOrder, "as the sound when copying new market order"));
                 }
                 if (currentReceiverData.OpenPendingOrderSound != _defaultReceiverData.OpenPendingOrderSound)
                 {
-                    result.Text += string.Format("{0} {1} {2}\n", Localizator.Instance.GetPhrase(781, "Use"), currentReceiverData.OpenPendingOrderSound, Localizator.Instance.GetPhrase(res.AsSoundFormaKetOrder, "as the sound when copying new pending order"));
+                    result.Text += string.Format("{0} {1} {2}\n", Localizator.Instance.GetPhrase(781, "Use"), currentReceiverData.OpenPendingOrderSound, Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.AsSoundFormaKetOrder, "as the sound when copying new pending order"));
                 }
                 if (currentReceiverData.CloseOrderSound != _defaultReceiverData.CloseOrderSound)
                 {
-                    result.Text += string.Format("{0} {1} {2}\n", Localizator.Instance.GetPhrase(783, "Use"), currentReceiverData.CloseOrderSound, Localizator.Instance.GetPhrase(res.AsSoundCloseOrder, "as the sound when copying new close order"));
+                    result.Text += string.Format("{0} {1} {2}\n", Localizator.Instance.GetPhrase(783, "Use"), currentReceiverData.CloseOrderSound, Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.AsSoundCloseOrder, "as the sound when copying new close order"));
                 }
                 if (currentReceiverData.ModifyOrderSound != _defaultReceiverData.ModifyOrderSound)
                 {
                     // This is the last possible line, so it has no trailing newline. The Trim
                     // below removes the newline left by any earlier line.
-                    result.Text += string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(785, "Use"), currentReceiverData.ModifyOrderSound, Localizator.Instance.GetPhrase(res.AsSoundModifyOrder, "as the sound when copying new modify order"));
+                    result.Text += string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(785, "Use"), currentReceiverData.ModifyOrderSound, Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.AsSoundModifyOrder, "as the sound when copying new modify order"));
                 }
             }
             result.Text = result.Text.Trim(new[] { '\n' });
@@ -603,16 +603,16 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
             // the copy flag is not mentioned even if it is set.
             if (currentReceiverData.ReplaceCommentWith != _defaultReceiverData.ReplaceCommentWith)
             {
-                result.Text = string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(res.Put, "Put"), currentReceiverData.ReplaceCommentWith,
-                    Localizator.Instance.GetPhrase(res.Comment, "comment into the \"Comment\" field of copied order."));
+                result.Text = string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.Put, "Put"), currentReceiverData.ReplaceCommentWith,
+                    Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.Comment, "comment into the \"Comment\" field of copied order."));
             }
             else if (currentReceiverData.CopyExactCommentsFromMaster)
             {
-                result.Text = Localizator.Instance.GetPhrase(res.PutTheSameComment, "Put the same comment which original order has into the \"Comment\" field of copied order.");
+                result.Text = Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.PutTheSameComment, "Put the same comment which original order has into the \"Comment\" field of copied order.");
             }
             else
             {
-                result.Text = Localizator.Instance.GetPhrase(res.CopyExact, "Put original order number into the \"Comment\" field of copied order.");
+                result.Text = Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.CopyExact, "Put original order number into the \"Comment\" field of copied order.");
             }
             return result;
         }
@@ -649,12 +649,12 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
                 }
                 else
                 {
-                    return Localizator.Instance.GetPhrase(res.AllowedMagicNumbers1, "Copy orders with any magic numbers. Do not filter. ");
+                    return Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.AllowedMagicNumbers1, "Copy orders with any magic numbers. Do not filter. ");
                 }
             }
             else
             {
-                return string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(res.AllowedMagicNumbers2, "Copy orders with"), allowedMagicNumbers.GetUserFriendlyListDescription(", "), Localizator.Instance.GetPhrase(res.AllowedMagicNumbers3, "magic numbers only. Ignore orders with other magic numbers. "));
+                return string.Format("{0} {1} {2}", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.AllowedMagicNumbers2, "Copy orders with"), allowedMagicNumbers.GetUserFriendlyListDescription(", "), Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.AllowedMagicNumbers3, "magic numbers only. Ignore orders with other magic numbers. "));
             }
         }
     }
