@@ -21,7 +21,7 @@ namespace Infragistics.Win.UltraWinGrid
         private const int Gutter = 18;
 
         private readonly UltraGridLayout layout;
-        private readonly SelectedObjects selected = new SelectedObjects();
+        private readonly Selected selected = new Selected();
         private List<UltraGridRow> rows = new List<UltraGridRow>();
         private object dataSource;
         private List<Line> lines;
@@ -69,7 +69,7 @@ namespace Infragistics.Win.UltraWinGrid
             get { return new RowsCollection(rows); }
         }
 
-        public SelectedObjects Selected
+        public Selected Selected
         {
             get { return selected; }
         }

@@ -130,7 +130,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
-    public class SelectedObjects
+    public class Selected
     {
         private readonly List<UltraGridRow> rows = new List<UltraGridRow>();
 
