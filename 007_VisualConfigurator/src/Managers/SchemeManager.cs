@@ -1131,7 +1131,7 @@ namespace VisualConfigurator.Managers
 
 			try
 			{
-				using (System.IO.File.Create(System.IO.Path.Combine(System.IO.Path.Combine(Terminal.GetMQ4FolderPath(mtDataFolder), "Files"), "UpdateHistoryOrders.txt")))
+				using (System.IO.File.Create(System.IO.Path.Combine(System.IO.Path.Combine(Terminal.GetMQ4FolderPath(mtDataFolder), "Files"), VisualConfiguratorConstants.UPDATE_INFO_ABOUT_HISTORY_ORDERS_FILE_NAME)))
 				{
 				}
 			}

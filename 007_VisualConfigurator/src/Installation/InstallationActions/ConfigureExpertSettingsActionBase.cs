@@ -125,7 +125,7 @@ namespace VisualConfigurator.Installation.InstallationActions
         {
             using (var textWriter = new XmlTextWriter(filePath, Encoding.UTF8)) {
                 textWriter.WriteStartDocument();
-                textWriter.WriteStartElement("settings");
+                textWriter.WriteStartElement(VisualConfiguratorConstants.SETTINGS_START_ELEMENT_NAME_IN_XML);
 
                 textWriter.WriteEndElement();
                 textWriter.Close();

@@ -42,13 +42,13 @@ namespace VisualConfigurator.Installation.InstallationActions
         /// </summary>
         private void UpdateReceiverSettings(ReceiverData expertData, string mtPath)
         {
-            string filePath = GetPathToFileInMql4Folder(mtPath, "configReceiver.xml");
+            string filePath = GetPathToFileInMql4Folder(mtPath, VisualConfiguratorConstants.RECEIVER_CONFIG_FILE_NAME);
 
             CreateSettingsFile(filePath);
 
             WriteDataForReceiver(expertData, filePath);
 
-            CreateUpdateSettingsFile(mtPath, "UpdateSlaveSettings.txt");
+            CreateUpdateSettingsFile(mtPath, VisualConfiguratorConstants.UPDATE_SLAVE_SETTINGS_FILE_NAME);
         }
 
         /// <summary>

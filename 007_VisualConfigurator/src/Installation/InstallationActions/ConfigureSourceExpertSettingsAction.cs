@@ -45,7 +45,7 @@ namespace VisualConfigurator.Installation.InstallationActions
         {
             Logger.Instance.Log("UpdateSourceSettings Path = " + mtPath);
 
-            string filePath = GetPathToFileInMql4Folder(mtPath, "configSource.xml");
+            string filePath = GetPathToFileInMql4Folder(mtPath, VisualConfiguratorConstants.SOURCE_CONFIG_FILE_NAME);
             Logger.Instance.Log("UpdateSourceSettings configFilePath = " + filePath);
 
             CreateSettingsFile(filePath);
@@ -54,7 +54,7 @@ namespace VisualConfigurator.Installation.InstallationActions
             WriteDataForSource(expertData, filePath);
             Logger.Instance.Log("WriteDataForSource - finished");
 
-            CreateUpdateSettingsFile(mtPath, "UpdateMasterSettings.txt");
+            CreateUpdateSettingsFile(mtPath, VisualConfiguratorConstants.UPDATE_MASTER_SETTINGS_FILE_NAME);
             Logger.Instance.Log("UpdateSourceSettings - finished");
         }
 

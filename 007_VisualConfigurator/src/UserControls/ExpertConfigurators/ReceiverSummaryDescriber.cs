@@ -189,9 +189,9 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
                 result.Text = Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.WaitForOpenPrice6, "Execute orders at the current market price of this account. ");
             }
             // The closing sentence is always appended after the opening one, with a leading space.
-            // WaitForCloseType 0 means close right after the Source closes; Master and BreakEven
+            // WaitForCloseType None means close right after the Source closes; Master and BreakEven
             // add their pip thresholds. Any other value appends nothing.
-            if (currentReceiverData.WaitForCloseType == 0)
+            if (currentReceiverData.WaitForCloseType == WaitForCloseTypes.None)
             {
                 result.Text += string.Format(" {0}", Localizator.Instance.GetPhrase(ReceiverSummaryPhrases.WaitForOpenPrice7, "Close order immediately after it is closed on Source account"));
             }

@@ -315,13 +315,13 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
             }
             catch
             {
-                lblNumberOfLots.BaseText = "N/A";
+                lblNumberOfLots.BaseText = LotManager.ERROR_STRING;
                 panelSlaveAccountWillOpen.Visible = false;
             }
             // This overrides the visibility set inside try/catch. The result panel is shown only
             // for a non-empty result other than "N/A", so it also stays hidden after an exception
             // because result keeps its empty value.
-            panelSlaveAccountWillOpen.Visible = !((result == "N/A") || (String.IsNullOrEmpty(result)));
+            panelSlaveAccountWillOpen.Visible = !((result == LotManager.ERROR_STRING) || (String.IsNullOrEmpty(result)));
         }
 
         /// <summary>
