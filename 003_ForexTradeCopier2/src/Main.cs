@@ -503,9 +503,7 @@ namespace ForexTradeCopier2
         /// </summary>
         private void englishToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int newLanthuageID = ENGLISH;
-
-            Localizator.Instance.ChangeLanguage(newLanthuageID);
+            Localizator.Instance.ChangeLanguage(ENGLISH);
 
             if (OnLanguageChange != null)
             {
@@ -520,9 +518,7 @@ namespace ForexTradeCopier2
 
         private void japaneseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int newLanthuageID = JAPANESE;
-
-            Localizator.Instance.ChangeLanguage(newLanthuageID);
+            Localizator.Instance.ChangeLanguage(JAPANESE);
 
             if (OnLanguageChange != null)
             {

@@ -144,7 +144,6 @@ namespace OrdersEngine
             // for the same ticket.
             string fileName = string.Format("task_{0}_{1}_{2}_{3}.dat", miliseconds, 0, providerTicket, sequence);
 
-            Path.Combine(Terminal.MtExpertsFilesPath(mtFolderPath), fileName);
             string tradingMethodFolderName = "ForexCopier";
             if (EngineConfig.Instance.isForexSpeedUp) tradingMethodFolderName = "ForexSpeedUp";
             string terminalHash = Utils.SpecialMtHash(mtFolderPath.ToLower());
