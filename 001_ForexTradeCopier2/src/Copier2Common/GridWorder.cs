@@ -46,21 +46,21 @@ namespace Copier2Common
         /// </summary>
         public void SaveGridColumnOrder(OrdersGrid ordersGrid1, OrdersGrid ordersGrid2)
         {
-            string saverFileL = Path.Combine(Application.StartupPath, "CurrentGridOrder.txt");
+            string currentGridFile = Path.Combine(Application.StartupPath, "CurrentGridOrder.txt");
 
-            string saverFileR = Path.Combine(Application.StartupPath, "HistoryGridOrder.txt");
+            string historyGridFile = Path.Combine(Application.StartupPath, "HistoryGridOrder.txt");
 
-            if (File.Exists(saverFileL))
+            if (File.Exists(currentGridFile))
             {
-                File.Delete(saverFileL);
+                File.Delete(currentGridFile);
             }
-            SaveCurrentGridColumnOrder(saverFileL, ordersGrid1, ordersGrid2);
+            SaveCurrentGridColumnOrder(currentGridFile, ordersGrid1, ordersGrid2);
 
-            if (File.Exists(saverFileR))
+            if (File.Exists(historyGridFile))
             {
-                File.Delete(saverFileR);
+                File.Delete(historyGridFile);
             }
-            SaveHistoryGridColumnOrder(saverFileR, ordersGrid1, ordersGrid2);
+            SaveHistoryGridColumnOrder(historyGridFile, ordersGrid1, ordersGrid2);
         }
 
         /// <summary>

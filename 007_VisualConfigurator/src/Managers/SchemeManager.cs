@@ -294,10 +294,10 @@ namespace VisualConfigurator.Managers
 			{
 				if (arrow.EndPoint is VisualProcessor && (arrow.EndPoint as VisualProcessor).ExpertData == receiverData)
 				{
-					var sourceData = arrow.StartingPoint as VisualProvider;
-					if (sourceData != null)
+					var provider = arrow.StartingPoint as VisualProvider;
+					if (provider != null)
 					{
-						result.Add((SourceData)sourceData.ExpertData);
+						result.Add((SourceData)provider.ExpertData);
 					}
 				}
 			}
@@ -312,10 +312,10 @@ namespace VisualConfigurator.Managers
 				var receiver = arrow.EndPoint as VisualProcessor;
 				if (receiver != null && receiver.ExpertData == receiverData)
 				{
-					var sourceData = arrow.StartingPoint as VisualProvider;
-					if (sourceData != null)
+					var provider = arrow.StartingPoint as VisualProvider;
+					if (provider != null)
 					{
-						result.Add(sourceData);
+						result.Add(provider);
 					}
 				}
 			}
@@ -987,18 +987,18 @@ namespace VisualConfigurator.Managers
 
 		public List<ExpertData> GetExpertDataWithoutArrows()
 		{
-			var result = GetAllExpertData();
+			var all = GetAllExpertData();
 			// Works on a copy so entries can be removed while the original list is enumerated.
-			var oldResult = new List<ExpertData>();
-			oldResult.AddRange(result);
-			foreach (var expertData in result)
+			var withoutArrows = new List<ExpertData>();
+			withoutArrows.AddRange(all);
+			foreach (var expertData in all)
 			{
 				if (GetArrowsByOneSide(expertData).Count > 0)
 				{
-					oldResult.Remove(expertData);
+					withoutArrows.Remove(expertData);
 				}
 			}
-			return oldResult;
+			return withoutArrows;
 		}
 
 		public VisualExpertConfigurator GetControlByGuid(Guid guid)
@@ -1110,10 +1110,10 @@ namespace VisualConfigurator.Managers
 			}
 			SaveFileUpdateOrdersHistory(expertData.MtPath);
 
-			var mqlFolderPath = Terminal.GetTerminalPathInRoamingFolder(expertData.MtPath);
-			if (mqlFolderPath != null)
+			var roamingDataFolder = Terminal.GetTerminalPathInRoamingFolder(expertData.MtPath);
+			if (roamingDataFolder != null)
 			{
-				SaveFileUpdateOrdersHistory(mqlFolderPath);
+				SaveFileUpdateOrdersHistory(roamingDataFolder);
 			}
 		}
 

@@ -445,7 +445,7 @@ namespace ForexTradeCopier2.UserControls
         /// </summary>
         private void gridOrders_AfterColPosChanged(object sender, AfterColPosChangedEventArgs e)
         {
-            int bandIndex = 0, bandIndex2 = 1;
+            int bandIndex = 0, childBandIndex = 1;
             // Sentinel for "key not found". It must stay outside the range of real column
             // positions.
             const int INT_MARKER = 100;
@@ -453,7 +453,7 @@ namespace ForexTradeCopier2.UserControls
             // Only the first moved header is synced.
             string key = e.ColumnHeaders[0].Column.Key.ToString();
             UltraGridBand masterBand = gridOrders.DisplayLayout.Bands[bandIndex];
-            UltraGridBand detailBand = gridOrders.DisplayLayout.Bands[bandIndex2];
+            UltraGridBand detailBand = gridOrders.DisplayLayout.Bands[childBandIndex];
             // The key is matched against band 0 by name only, not by the band the moved header
             // belongs to.
             foreach (UltraGridColumn column in masterBand.Columns)

@@ -14,50 +14,50 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfiguratio
       if (data == null)
         return;
 
-      SourceData rData = data as SourceData;
+      SourceData sourceData = data as SourceData;
 
-      if (rData == null)
+      if (sourceData == null)
         return;
 
       // A value of 0 means that rule is off, so all three at 0 is the same as emergency stop being
       // disabled.
-      if (rData.StopTradingOnDrawdownPercent == 0 && rData.StopTradingOnDrawdownValue == 0 && rData.StopTradingWhenEquityIsLessThan == 0) {
+      if (sourceData.StopTradingOnDrawdownPercent == 0 && sourceData.StopTradingOnDrawdownValue == 0 && sourceData.StopTradingWhenEquityIsLessThan == 0) {
         rbDoNotUseEmergencyStop.Checked = true;
         return;
       }
 
       rbUseEmergencyStop.Checked = true;
 
-      if (rData.StopTradingOnDrawdownPercent != 0) {
+      if (sourceData.StopTradingOnDrawdownPercent != 0) {
         // Assigning Value also raises ValueChanged, which ticks the matching box too. A rule saved
         // as 0 reloads unticked.
-        nupDDPercentage.Value = rData.StopTradingOnDrawdownPercent;
+        nupDDPercentage.Value = sourceData.StopTradingOnDrawdownPercent;
         cbStopCopyingIfDrawdownPercent.Checked = true;
       }
-      if (rData.StopTradingOnDrawdownValue != 0) {
-        nupDDValue.Value = rData.StopTradingOnDrawdownValue;
+      if (sourceData.StopTradingOnDrawdownValue != 0) {
+        nupDDValue.Value = sourceData.StopTradingOnDrawdownValue;
         cbStopCopyingIfDrawdownValue.Checked = true;
       }
 
-      if (rData.StopTradingWhenEquityIsLessThan != 0) {
-        nupEquityValue.Value = rData.StopTradingWhenEquityIsLessThan;
+      if (sourceData.StopTradingWhenEquityIsLessThan != 0) {
+        nupEquityValue.Value = sourceData.StopTradingWhenEquityIsLessThan;
         cbStopCopyingIfEquityLevelIsLess.Checked = true;
       }
     }
 
     public ExpertData GetData(ExpertData data) {
-      SourceData rData;
+      SourceData sourceData;
 
       // Null input gets a new SourceData; otherwise the passed object is changed in place and
       // returned.
       if (data == null)
-        rData = new SourceData();
+        sourceData = new SourceData();
       else
-        rData = data as SourceData;
+        sourceData = data as SourceData;
 
-      rData = rbDoNotUseEmergencyStop.Checked ? GetDisabledSettings(rData) : GetEnabledSettings(rData);
+      sourceData = rbDoNotUseEmergencyStop.Checked ? GetDisabledSettings(sourceData) : GetEnabledSettings(sourceData);
 
-      return rData;
+      return sourceData;
     }
 
     public Boolean ValidateData(out String reason) {
@@ -87,21 +87,21 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfiguratio
 
     #region Private functions
 
-    private SourceData GetEnabledSettings(SourceData rData) {
+    private SourceData GetEnabledSettings(SourceData sourceData) {
       // An unticked rule is stored as 0, the same marker SetData reads as off.
-      rData.StopTradingOnDrawdownPercent = cbStopCopyingIfDrawdownPercent.Checked ? nupDDPercentage.Value : 0M;
-      rData.StopTradingOnDrawdownValue = cbStopCopyingIfDrawdownValue.Checked ? nupDDValue.Value : 0M;
-      rData.StopTradingWhenEquityIsLessThan = cbStopCopyingIfEquityLevelIsLess.Checked ? nupEquityValue.Value : 0M;
+      sourceData.StopTradingOnDrawdownPercent = cbStopCopyingIfDrawdownPercent.Checked ? nupDDPercentage.Value : 0M;
+      sourceData.StopTradingOnDrawdownValue = cbStopCopyingIfDrawdownValue.Checked ? nupDDValue.Value : 0M;
+      sourceData.StopTradingWhenEquityIsLessThan = cbStopCopyingIfEquityLevelIsLess.Checked ? nupEquityValue.Value : 0M;
 
-      return rData;
+      return sourceData;
     }
 
-    private SourceData GetDisabledSettings(SourceData rData) {
-      rData.StopTradingOnDrawdownPercent = 0M;
-      rData.StopTradingOnDrawdownValue = 0M;
-      rData.StopTradingWhenEquityIsLessThan = 0M;
+    private SourceData GetDisabledSettings(SourceData sourceData) {
+      sourceData.StopTradingOnDrawdownPercent = 0M;
+      sourceData.StopTradingOnDrawdownValue = 0M;
+      sourceData.StopTradingWhenEquityIsLessThan = 0M;
 
-      return rData;
+      return sourceData;
     }
 
     #endregion
