@@ -31,11 +31,11 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfiguratio
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             this.rbFilterOrders = new NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleRadioButton();
             this.rbCopyAllOrders = new NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleRadioButton();
-            this.flpFilterByLotSize = new System.Windows.Forms.FlowLayoutPanel();
-            this.cbFilterByLotSize = new NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleCheckBox();
-            this.lblSmallerThan = new NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleLabel();
+            this.flpFilterByProfitLoss = new System.Windows.Forms.FlowLayoutPanel();
+            this.cbFilterByProfitLoss = new NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleCheckBox();
+            this.lblAtLeast = new NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleLabel();
             this.nupAtLeast = new NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleNumericUpDown();
-            this.lblLotsSmallerThanEnding = new NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleLabel();
+            this.lblPipsIn = new NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleLabel();
             this.comboBoxProfitLoss = new NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleComboBox();
             this.lbExample = new NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleLabel();
             this.newStyleGroupBox1 = new NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleGroupBox();
@@ -66,7 +66,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfiguratio
             this.gbFilterByCurrentProfit = new NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleGroupBox();
             this.pDoNotSendSomeOrders = new System.Windows.Forms.Panel();
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
-            this.flpFilterByLotSize.SuspendLayout();
+            this.flpFilterByProfitLoss.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nupAtLeast)).BeginInit();
             this.newStyleGroupBox1.SuspendLayout();
             this.flpFiltersByOrderType.SuspendLayout();
@@ -113,51 +113,51 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfiguratio
             this.rbCopyAllOrders.UseVisualStyleBackColor = true;
             this.rbCopyAllOrders.CheckedChanged += new System.EventHandler(this.rbFilterOrders_CheckedChanged);
             // 
-            // flpFilterByLotSize
+            // flpFilterByProfitLoss
             // 
-            this.flpFilterByLotSize.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.flpFilterByProfitLoss.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.flpFilterByLotSize.AutoSize = true;
-            this.flpFilterByLotSize.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.flpFilterByLotSize.Controls.Add(this.cbFilterByLotSize);
-            this.flpFilterByLotSize.Controls.Add(this.lblSmallerThan);
-            this.flpFilterByLotSize.Controls.Add(this.nupAtLeast);
-            this.flpFilterByLotSize.Controls.Add(this.lblLotsSmallerThanEnding);
-            this.flpFilterByLotSize.Controls.Add(this.comboBoxProfitLoss);
-            this.flpFilterByLotSize.Controls.Add(this.lbExample);
-            this.flpFilterByLotSize.Location = new System.Drawing.Point(18, 24);
-            this.flpFilterByLotSize.Margin = new System.Windows.Forms.Padding(2, 3, 0, 3);
-            this.flpFilterByLotSize.Name = "flpFilterByLotSize";
-            this.flpFilterByLotSize.Size = new System.Drawing.Size(684, 81);
-            this.flpFilterByLotSize.TabIndex = 2;
+            this.flpFilterByProfitLoss.AutoSize = true;
+            this.flpFilterByProfitLoss.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.flpFilterByProfitLoss.Controls.Add(this.cbFilterByProfitLoss);
+            this.flpFilterByProfitLoss.Controls.Add(this.lblAtLeast);
+            this.flpFilterByProfitLoss.Controls.Add(this.nupAtLeast);
+            this.flpFilterByProfitLoss.Controls.Add(this.lblPipsIn);
+            this.flpFilterByProfitLoss.Controls.Add(this.comboBoxProfitLoss);
+            this.flpFilterByProfitLoss.Controls.Add(this.lbExample);
+            this.flpFilterByProfitLoss.Location = new System.Drawing.Point(18, 24);
+            this.flpFilterByProfitLoss.Margin = new System.Windows.Forms.Padding(2, 3, 0, 3);
+            this.flpFilterByProfitLoss.Name = "flpFilterByProfitLoss";
+            this.flpFilterByProfitLoss.Size = new System.Drawing.Size(684, 81);
+            this.flpFilterByProfitLoss.TabIndex = 2;
             // 
-            // cbFilterByLotSize
+            // cbFilterByProfitLoss
             // 
-            this.cbFilterByLotSize.AutoSize = true;
-            this.cbFilterByLotSize.BaseText = "Copy only orders which are";
-            this.cbFilterByLotSize.DefaultValue = "Copy only orders which are";
-            this.cbFilterByLotSize.LocalizeID = 409;
-            this.cbFilterByLotSize.Location = new System.Drawing.Point(2, 3);
-            this.cbFilterByLotSize.Margin = new System.Windows.Forms.Padding(2, 3, 0, 3);
-            this.cbFilterByLotSize.Name = "cbFilterByLotSize";
-            this.cbFilterByLotSize.Size = new System.Drawing.Size(219, 25);
-            this.cbFilterByLotSize.TabIndex = 0;
-            this.cbFilterByLotSize.UseVisualStyleBackColor = true;
-            this.cbFilterByLotSize.CheckedChanged += new System.EventHandler(this.cbFilterByLotSize_CheckedChanged_1);
+            this.cbFilterByProfitLoss.AutoSize = true;
+            this.cbFilterByProfitLoss.BaseText = "Copy only orders which are";
+            this.cbFilterByProfitLoss.DefaultValue = "Copy only orders which are";
+            this.cbFilterByProfitLoss.LocalizeID = 409;
+            this.cbFilterByProfitLoss.Location = new System.Drawing.Point(2, 3);
+            this.cbFilterByProfitLoss.Margin = new System.Windows.Forms.Padding(2, 3, 0, 3);
+            this.cbFilterByProfitLoss.Name = "cbFilterByProfitLoss";
+            this.cbFilterByProfitLoss.Size = new System.Drawing.Size(219, 25);
+            this.cbFilterByProfitLoss.TabIndex = 0;
+            this.cbFilterByProfitLoss.UseVisualStyleBackColor = true;
+            this.cbFilterByProfitLoss.CheckedChanged += new System.EventHandler(this.cbFilterByLotSize_CheckedChanged_1);
             // 
-            // lblSmallerThan
+            // lblAtLeast
             // 
-            this.lblSmallerThan.AutoSize = true;
-            this.lblSmallerThan.BaseText = "at least";
-            this.lblSmallerThan.DefaultValue = "at least";
-            this.lblSmallerThan.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblSmallerThan.LocalizeID = 410;
-            this.lblSmallerThan.Location = new System.Drawing.Point(221, 4);
-            this.lblSmallerThan.Margin = new System.Windows.Forms.Padding(0, 4, 0, 0);
-            this.lblSmallerThan.Name = "lblSmallerThan";
-            this.lblSmallerThan.Size = new System.Drawing.Size(65, 21);
-            this.lblSmallerThan.TabIndex = 3;
-            this.lblSmallerThan.Click += new System.EventHandler(this.lblSmallerThan_Click);
+            this.lblAtLeast.AutoSize = true;
+            this.lblAtLeast.BaseText = "at least";
+            this.lblAtLeast.DefaultValue = "at least";
+            this.lblAtLeast.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblAtLeast.LocalizeID = 410;
+            this.lblAtLeast.Location = new System.Drawing.Point(221, 4);
+            this.lblAtLeast.Margin = new System.Windows.Forms.Padding(0, 4, 0, 0);
+            this.lblAtLeast.Name = "lblAtLeast";
+            this.lblAtLeast.Size = new System.Drawing.Size(65, 21);
+            this.lblAtLeast.TabIndex = 3;
+            this.lblAtLeast.Click += new System.EventHandler(this.lblAtLeast_Click);
             // 
             // nupAtLeast
             // 
@@ -178,18 +178,18 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfiguratio
             0});
             this.nupAtLeast.ValueChanged += new System.EventHandler(this.nupAtLeast_ValueChanged);
             // 
-            // lblLotsSmallerThanEnding
+            // lblPipsIn
             // 
-            this.lblLotsSmallerThanEnding.AutoSize = true;
-            this.lblLotsSmallerThanEnding.BaseText = "pips in";
-            this.lblLotsSmallerThanEnding.DefaultValue = "pips in";
-            this.lblLotsSmallerThanEnding.LocalizeID = 411;
-            this.lblLotsSmallerThanEnding.Location = new System.Drawing.Point(348, 4);
-            this.lblLotsSmallerThanEnding.Margin = new System.Windows.Forms.Padding(0, 4, 0, 0);
-            this.lblLotsSmallerThanEnding.Name = "lblLotsSmallerThanEnding";
-            this.lblLotsSmallerThanEnding.Size = new System.Drawing.Size(56, 21);
-            this.lblLotsSmallerThanEnding.TabIndex = 3;
-            this.lblLotsSmallerThanEnding.Click += new System.EventHandler(this.lblSmallerThan_Click);
+            this.lblPipsIn.AutoSize = true;
+            this.lblPipsIn.BaseText = "pips in";
+            this.lblPipsIn.DefaultValue = "pips in";
+            this.lblPipsIn.LocalizeID = 411;
+            this.lblPipsIn.Location = new System.Drawing.Point(348, 4);
+            this.lblPipsIn.Margin = new System.Windows.Forms.Padding(0, 4, 0, 0);
+            this.lblPipsIn.Name = "lblPipsIn";
+            this.lblPipsIn.Size = new System.Drawing.Size(56, 21);
+            this.lblPipsIn.TabIndex = 3;
+            this.lblPipsIn.Click += new System.EventHandler(this.lblAtLeast_Click);
             // 
             // comboBoxProfitLoss
             // 
@@ -208,7 +208,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfiguratio
             this.comboBoxProfitLoss.Size = new System.Drawing.Size(120, 29);
             this.comboBoxProfitLoss.TabIndex = 4;
             this.comboBoxProfitLoss.SelectedValueChanged += new System.EventHandler(this.comboBoxProfitLoss_SelectedValueChanged);
-            this.comboBoxProfitLoss.Click += new System.EventHandler(this.lblSmallerThan_Click);
+            this.comboBoxProfitLoss.Click += new System.EventHandler(this.lblAtLeast_Click);
             // 
             // lbExample
             // 
@@ -604,7 +604,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfiguratio
             this.gbFilterByCurrentProfit.AutoSize = true;
             this.gbFilterByCurrentProfit.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.gbFilterByCurrentProfit.BaseText = "Filter orders by current profit/loss value";
-            this.gbFilterByCurrentProfit.Controls.Add(this.flpFilterByLotSize);
+            this.gbFilterByCurrentProfit.Controls.Add(this.flpFilterByProfitLoss);
             this.gbFilterByCurrentProfit.DefaultValue = "Filter orders by current profit/loss value";
             this.gbFilterByCurrentProfit.LocalizeID = 408;
             this.gbFilterByCurrentProfit.Location = new System.Drawing.Point(2, 3);
@@ -658,8 +658,8 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfiguratio
             this.Controls.SetChildIndex(this.rbCopyAllOrders, 0);
             this.Controls.SetChildIndex(this.rbFilterOrders, 0);
             this.Controls.SetChildIndex(this.pDoNotSendSomeOrders, 0);
-            this.flpFilterByLotSize.ResumeLayout(false);
-            this.flpFilterByLotSize.PerformLayout();
+            this.flpFilterByProfitLoss.ResumeLayout(false);
+            this.flpFilterByProfitLoss.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nupAtLeast)).EndInit();
             this.newStyleGroupBox1.ResumeLayout(false);
             this.newStyleGroupBox1.PerformLayout();
@@ -690,11 +690,11 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfiguratio
 
         private NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleRadioButton rbFilterOrders;
         private NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleRadioButton rbCopyAllOrders;
-        private System.Windows.Forms.FlowLayoutPanel flpFilterByLotSize;
-        private NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleCheckBox cbFilterByLotSize;
-        private NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleLabel lblSmallerThan;
+        private System.Windows.Forms.FlowLayoutPanel flpFilterByProfitLoss;
+        private NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleCheckBox cbFilterByProfitLoss;
+        private NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleLabel lblAtLeast;
         private NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleNumericUpDown nupAtLeast;
-        private NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleLabel lblLotsSmallerThanEnding;
+        private NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleLabel lblPipsIn;
         private NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleComboBox comboBoxProfitLoss;
         private NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleGroupBox newStyleGroupBox1;
         private NorraLio.Lib.LocalizableControls.NewStyleControls.NewStyleCheckBox cbDoNotCopyCloseDelete;

@@ -69,7 +69,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfiguratio
                 //filling in filter by lot values
                 if (sourceData.CopyOnlyProfitableTrades)
                 {
-                    cbFilterByLotSize.Checked = true;
+                    cbFilterByProfitLoss.Checked = true;
                     // NumericUpDown throws if the stored pips fall outside its 0..999 range.
                     // Setting Value fires nupAtLeast_ValueChanged before the combo is set, so the
                     // example text is refreshed again when SelectedItem changes.
@@ -80,15 +80,15 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfiguratio
                 // MinimumLosingPips win.
                 if (sourceData.CopyOnlyLosingTrades)
                 {
-                    cbFilterByLotSize.Checked = true;
+                    cbFilterByProfitLoss.Checked = true;
                     nupAtLeast.Value = sourceData.MinimumLosingPips;
                     comboBoxProfitLoss.SelectedItem = "loss";
                 }
                 // 111 is the designer's full height and shows the example line; 65 collapses the
                 // group box when the filter is off.
-                int height = cbFilterByLotSize.Checked ? 111 : 65;
+                int height = cbFilterByProfitLoss.Checked ? 111 : 65;
                 gbFilterByCurrentProfit.MaximumSize = new Size(gbFilterByCurrentProfit.MaximumSize.Width, height);
-                lbExample.Visible = cbFilterByLotSize.Checked;
+                lbExample.Visible = cbFilterByProfitLoss.Checked;
 
                 //filter by pending and execution orders                
                 if (sourceData.CopyPendingOrders)
@@ -213,8 +213,8 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfiguratio
             sdata.CopySellLimit = !cbDoNotCopySellLimit.Checked;
             sdata.CopySellStop = !cbDoNotCopySellStop.Checked;
             //filter by profit/loss
-            sdata.CopyOnlyProfitableTrades = cbFilterByLotSize.Checked && comboBoxProfitLoss.Text.ToLower().Trim() == "profit";
-            sdata.CopyOnlyLosingTrades = cbFilterByLotSize.Checked && comboBoxProfitLoss.Text.ToLower().Trim() == "loss";
+            sdata.CopyOnlyProfitableTrades = cbFilterByProfitLoss.Checked && comboBoxProfitLoss.Text.ToLower().Trim() == "profit";
+            sdata.CopyOnlyLosingTrades = cbFilterByProfitLoss.Checked && comboBoxProfitLoss.Text.ToLower().Trim() == "loss";
             // The pips count is kept only for the active direction; the other is zeroed.
             sdata.MinimumLosingPips = sdata.CopyOnlyLosingTrades ? (int)nupAtLeast.Value : 0;
             sdata.MinimumProfitPips = sdata.CopyOnlyProfitableTrades ? (int)nupAtLeast.Value : 0;
@@ -268,7 +268,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfiguratio
         private void nupAtLeast_ValueChanged(object sender, EventArgs e)
         {
             // Editing the pips value switches the profit/loss filter on.
-            cbFilterByLotSize.Checked = true;
+            cbFilterByProfitLoss.Checked = true;
             UpdateExample();
         }
 
@@ -367,11 +367,11 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfiguratio
             dgvAllowedOperations.Rows[rowIndex].Cells[1].Style.BackColor = CellColor;
         }
 
-        private void SetComboboxValue(CheckBox combobox, bool value, bool enabling, bool visible = true)
+        private void SetCheckBoxState(CheckBox checkBox, bool value, bool enabling, bool visible = true)
         {
-            combobox.Checked = value;
-            combobox.Enabled = enabling;
-            combobox.Visible = visible;
+            checkBox.Checked = value;
+            checkBox.Enabled = enabling;
+            checkBox.Visible = visible;
         }
 
         private void rbCopyPendingAndExecutionParameter_CheckedChanged(object sender, EventArgs e)
@@ -384,10 +384,10 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfiguratio
             pnDoNotCopyPendings.Visible = rbCopyPendingAndExecution.Checked;
             pnDoNotCopyExecutions.Visible = false;
             flowLayoutPanel2.Visible = rbCopyPendingAndExecution.Checked;
-            SetComboboxValue(cbDoNotCopyBuyLimit, cantChangePendings, canChangePendings, canChangePendings);
-            SetComboboxValue(cbDoNotCopyBuyStop, cantChangePendings, canChangePendings, canChangePendings);
-            SetComboboxValue(cbDoNotCopySellLimit, cantChangePendings, canChangePendings, canChangePendings);
-            SetComboboxValue(cbDoNotCopySellStop, cantChangePendings, canChangePendings, canChangePendings);
+            SetCheckBoxState(cbDoNotCopyBuyLimit, cantChangePendings, canChangePendings, canChangePendings);
+            SetCheckBoxState(cbDoNotCopyBuyStop, cantChangePendings, canChangePendings, canChangePendings);
+            SetCheckBoxState(cbDoNotCopySellLimit, cantChangePendings, canChangePendings, canChangePendings);
+            SetCheckBoxState(cbDoNotCopySellStop, cantChangePendings, canChangePendings, canChangePendings);
             
 
             RefreshAllowedOperationsTable();
@@ -398,9 +398,9 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfiguratio
             pDoNotSendSomeOrders.Visible = rbFilterOrders.Checked;
         }
 
-        private void lblSmallerThan_Click(object sender, EventArgs e)
+        private void lblAtLeast_Click(object sender, EventArgs e)
         {
-            cbFilterByLotSize.Checked = true;
+            cbFilterByProfitLoss.Checked = true;
         }
 
 
@@ -437,9 +437,9 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.SourceConfiguratio
         private void cbFilterByLotSize_CheckedChanged_1(object sender, EventArgs e)
         {
             // Same height rule that SetData applies when loading.
-            int height = cbFilterByLotSize.Checked ? 111 : 65;
+            int height = cbFilterByProfitLoss.Checked ? 111 : 65;
             gbFilterByCurrentProfit.MaximumSize = new Size(gbFilterByCurrentProfit.MaximumSize.Width, height);
-            lbExample.Visible = cbFilterByLotSize.Checked;
+            lbExample.Visible = cbFilterByProfitLoss.Checked;
         }
 
         private void comboBoxProfitLoss_SelectedValueChanged(object sender, EventArgs e)
