@@ -325,7 +325,7 @@ namespace VisualConfigurator.Installation
                 for (int i = 0; i < sourceEaData.Receivers.Count; i++)
                 {
                     var receiver =
-                        SchemeManager.Instance.GetExpertDataByGuid(sourceEaData.Receivers[i].Guid);
+                        SchemeManager.Instance.GetExpertConfiguratorByGuid(sourceEaData.Receivers[i].Guid);
                     if (receiver == null)
                     {
                         Logger.Instance.Log("Cannot find receiver by guid: " + sourceEaData.Receivers[i].Guid + "for source " + sourceEaData.NameInScheme, LogMessageType.Information);

@@ -694,7 +694,7 @@ namespace VisualConfigurator.Managers
 			}
 			foreach (var r in newStartingPoint.Receivers)
 			{
-				var receiver = GetExpertDataByGuid(r.Guid);
+				var receiver = GetExpertConfiguratorByGuid(r.Guid);
 				if (ContainsLoopback(newStartingPoint, receiver.ExpertData))
 				{
 					_visitedSources.Clear();

@@ -72,7 +72,7 @@ namespace VisualConfigurator.Installation.InstallationActions
 
             foreach (var receiverInfoForSource in expertData.Receivers) {
                 ISupportArrow isa =
-                    SchemeManager.Instance.GetExpertDataByGuid(receiverInfoForSource.Guid);
+                    SchemeManager.Instance.GetExpertConfiguratorByGuid(receiverInfoForSource.Guid);
 
                 // Receivers whose Guid SchemeManager cannot resolve are skipped without a log
                 // entry.

@@ -307,7 +307,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
                         Localizator.Instance.GetPhrase(0699, "Multiply lot size of the order by"),
                         receiverData.ReceiverLotMultiplier,
                         Localizator.Instance.GetPhrase(0718, "for"),
-                        SchemeManager.Instance.GetExpertDataByGuid(receiverData.Guid).ExpertData.NameInScheme);
+                        SchemeManager.Instance.GetExpertConfiguratorByGuid(receiverData.Guid).ExpertData.NameInScheme);
                 }
 
                 return result;
