@@ -27,15 +27,15 @@ namespace ForexTradeCopier2
 
             // The communicator window must exist before InitManagers, because OrdersManager
             // receives it as its IMtConnect.
-            var f = new Mt4Communicate.ForexCopierMt4CommunicatorForm();
-            f.Show();
+            var communicator = new Mt4Communicate.ForexCopierMt4CommunicatorForm();
+            communicator.Show();
             // On Windows 7 or later the window is hidden right after Show, so its handle stays
             // created while the window is not seen.
             if (Utils.OsIs7orHigher())
             {
-                f.Visible = false;
+                communicator.Visible = false;
             }
-            InitManagers(f);
+            InitManagers(communicator);
 
             // Touching Instance loads the configuration before the main window is built.
             var _ = VisualConfigurator.Config.Instance;

@@ -159,10 +159,10 @@ namespace LogCollector
                 string zip = archiveName + ".zip";
                 using (ZipFile archive = new ZipFile(zip))
                 {
-                    string finfo = (new FileInfo(file)).Name;
+                    string fileName = (new FileInfo(file)).Name;
                     string dir = GetDirectory(file, parentDir);
 
-                    string zippedFile = Path.Combine(dir, finfo);
+                    string zippedFile = Path.Combine(dir, fileName);
 
                     // Zip entries use forward slashes without a leading slash: "\sub\a.log"
                     // becomes "sub/a.log". An existing entry is replaced, so reruns do not

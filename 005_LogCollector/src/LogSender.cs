@@ -47,9 +47,9 @@ namespace LogCollector
                 var list = new System.Collections.Generic.List<PathFinder>();
                 foreach (string mtFolderPath in MtFolderPaths)
                     if (!string.IsNullOrEmpty(mtFolderPath)) list.Add(new MtPathFinder(mtFolderPath, "*.log"));
-                PathFinder files1 = new PathFinder(new AttachmentInfo { Path = Application.StartupPath, ShowingName = "Application logs" }, "*.txt");
-                PathFinder configpath = new ConfigPathFinder(new AttachmentInfo { Path = Application.StartupPath, ShowingName = "Application config" }, "*.config", "*.xml");
-                list.AddRange(new[] {files1, configpath});
+                PathFinder appLogs = new PathFinder(new AttachmentInfo { Path = Application.StartupPath, ShowingName = "Application logs" }, "*.txt");
+                PathFinder appConfig = new ConfigPathFinder(new AttachmentInfo { Path = Application.StartupPath, ShowingName = "Application config" }, "*.config", "*.xml");
+                list.AddRange(new[] {appLogs, appConfig});
 	            // Subject and Name are left null, so those text boxes open empty.
 	            MailMessage message = new MailMessage
 	            {

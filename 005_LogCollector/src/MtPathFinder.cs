@@ -33,9 +33,9 @@ namespace LogCollector
 
         private void FillMtLogsPathList()
         {
-            var mtPath = this.GetMtPath();
+            var mtLogs = this.GetMtLogs();
             var expertsLogsPath = this.GetExpertsLogsPath();
-            this.PathList.Add(mtPath);
+            this.PathList.Add(mtLogs);
             this.PathList.Add(expertsLogsPath);
         }
 
@@ -56,7 +56,7 @@ namespace LogCollector
             }
             return new AttachmentInfo{Path = logsPath, ShowingName = this.MtName + " experts logs"};
         }
-        private AttachmentInfo GetMtPath()
+        private AttachmentInfo GetMtLogs()
         {
             var roamingPath = Terminal.GetTerminalPathInRoamingFolder(this.MtPath);
             var mtLogsPath = Path.Combine(this.MtPath, "logs");

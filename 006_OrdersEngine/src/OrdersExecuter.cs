@@ -84,7 +84,7 @@ namespace OrdersEngine
             string[] taskFiles = Directory.GetFiles(tasksFolder);
             if (taskFiles.Length > 0)
             {
-                var inner = new List<string>();
+                var expiredFiles = new List<string>();
                 foreach (var taskFile in taskFiles)
                 {
                     // A file may disappear between listing and these checks, so existence is
@@ -93,13 +93,13 @@ namespace OrdersEngine
                     {
                         if ((DateTime.Now - File.GetCreationTime(taskFile)).TotalSeconds > lifetimeTaskInSeconds)
                         {
-                            inner.Add(taskFile);
+                            expiredFiles.Add(taskFile);
                         }
                     }
                 }
                 // Candidates are collected first and deleted afterwards, so the age test does not
                 // run over files being deleted.
-                foreach (var s in inner)
+                foreach (var s in expiredFiles)
                 {
                     if (File.Exists(s))
                     {

@@ -103,8 +103,8 @@ namespace VisualConfigurator
             // Subscribed only after the last scheme is loaded, so controls created during that
             // load neither draw automatic routes nor re-save the file. Both panels share this
             // handler, which tells sources from receivers by control type.
-            flpMasters.ControlAdded += flpMasters_ControlAdded;
-            flpSlaves.ControlAdded += flpMasters_ControlAdded;
+            flpMasters.ControlAdded += flpAccounts_ControlAdded;
+            flpSlaves.ControlAdded += flpAccounts_ControlAdded;
 
             // A WinForms timer ticks on the UI thread, so CheckScheme can change labels directly,
             // once a second.
@@ -193,7 +193,7 @@ namespace VisualConfigurator
         /// </summary>
         /// <param name="sender">Object which sender parameters is <see cref="flpMasters"/>.</param>
         /// <param name="e">Parameters of event.</param>
-        private void flpMasters_ControlAdded(object sender, ControlEventArgs e)
+        private void flpAccounts_ControlAdded(object sender, ControlEventArgs e)
         {
             var sources = GetVisualSources();
             var receivers = GetVisualReceivers();
@@ -508,16 +508,16 @@ namespace VisualConfigurator
         private void LoadData()
         {
             var fileName = openFileDialog.FileName;
-            flpMasters.ControlAdded -= flpMasters_ControlAdded;
-            flpSlaves.ControlAdded -= flpMasters_ControlAdded;
+            flpMasters.ControlAdded -= flpAccounts_ControlAdded;
+            flpSlaves.ControlAdded -= flpAccounts_ControlAdded;
             try
             {
                 LoadDataFromFile(fileName);
             }
             finally
             {
-                flpMasters.ControlAdded += flpMasters_ControlAdded;
-                flpSlaves.ControlAdded += flpMasters_ControlAdded;
+                flpMasters.ControlAdded += flpAccounts_ControlAdded;
+                flpSlaves.ControlAdded += flpAccounts_ControlAdded;
             }
         }
 

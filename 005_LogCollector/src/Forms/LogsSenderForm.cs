@@ -110,22 +110,22 @@ namespace LogCollector.Forms
         /// </summary>
         private void SendButtonClick(object sender, EventArgs e)
         {
-            var sender1 = new EmailSender(OnErrorAction.DoNothing, OnSuccessAction.DoNothing);
+            var emailSender = new EmailSender(OnErrorAction.DoNothing, OnSuccessAction.DoNothing);
             List<AttachmentInfo> checkedLogsPathes = this.GetChekedLogs();
             if (EmailSender.IsValidEmail(this.tbEmail.Text))
             {
                 // FailSendEmail gets two handlers, and they run in subscription order: first
                 // forwarding to this form's subscribers, then the message shown to the user.
-                sender1.FailSendEmail += this.InvokeFailSendEmail;
-                sender1.SendSucceed += this.OnSendSucceed;
-                sender1.SendCompleted += this.OnSendCompleted;
-                sender1.FailSendEmail += this.OnFailSent;
-                sender1.OnException += this.emailSender_OnException;
+                emailSender.FailSendEmail += this.InvokeFailSendEmail;
+                emailSender.SendSucceed += this.OnSendSucceed;
+                emailSender.SendCompleted += this.OnSendCompleted;
+                emailSender.FailSendEmail += this.OnFailSent;
+                emailSender.OnException += this.emailSender_OnException;
                 // The name goes on its own line after the body. For example, body "Crash on start"
                 // and name "Sam" give "Crash on start", a newline, then "Sam".
                 string messageText = this.rtbMessage.Text + Environment.NewLine + this.tbName.Text;
                 WaitDialogManager.ShowWaitDialog();
-                sender1.SendEmail(this.tbEmail.Text, "developer@vendor.example;support@vendor.example", this.tbSubject.Text, messageText, this.Collector.ArchiveLogs(checkedLogsPathes));
+                emailSender.SendEmail(this.tbEmail.Text, "developer@vendor.example;support@vendor.example", this.tbSubject.Text, messageText, this.Collector.ArchiveLogs(checkedLogsPathes));
             }
             else
             {

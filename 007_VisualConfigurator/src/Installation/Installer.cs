@@ -84,20 +84,20 @@ namespace VisualConfigurator.Installation
             }
         }
 
-        public void StartTerminal(string MtPath)
+        public void StartTerminal(string mtPath)
         {
             if (GetWinVer().Equals("VistaOrAbove"))
             {
-                string terminalPath = Path.Combine(MtPath, "terminal.exe");
-                string Name_By_Time_File = "ForexCopier_Task_" + TaskCount;
+                string terminalPath = Path.Combine(mtPath, "terminal.exe");
+                string taskName = "ForexCopier_Task_" + TaskCount;
                 Process process = new Process();
                 // The scheduled task is only a launcher. It is created, run at once with /run and
                 // then deleted, so the monthly January schedule is never relied on. /f overwrites
                 // a leftover task of the same name. The four quote characters on each side are
                 // there so the terminal path reaches the task's command still quoted.
-                var argCreate = "/create /f /tn " + Name_By_Time_File + " /sc MONTHLY /m JAN" + " /tr " + "\"\"\"\"" + terminalPath + "\"\"\"\"";
-                var argRun = "/run /tn " + Name_By_Time_File;
-                var argDelete = "/delete" + " /tn " + Name_By_Time_File + " /f";
+                var argCreate = "/create /f /tn " + taskName + " /sc MONTHLY /m JAN" + " /tr " + "\"\"\"\"" + terminalPath + "\"\"\"\"";
+                var argRun = "/run /tn " + taskName;
+                var argDelete = "/delete" + " /tn " + taskName + " /f";
 
                 process.StartInfo.RedirectStandardOutput = true;
                 process.StartInfo.UseShellExecute = false;
@@ -138,10 +138,10 @@ namespace VisualConfigurator.Installation
             else
             {
                 DebugForm.Instance.AddText("OS XP");
-                DebugForm.Instance.AddText(MtPath);
+                DebugForm.Instance.AddText(mtPath);
                 // On the older path the terminal is started directly, with a longer fixed wait per
                 // terminal.
-                Terminal.Start(MtPath);
+                Terminal.Start(mtPath);
                 Thread.Sleep(3000);
             }
         }

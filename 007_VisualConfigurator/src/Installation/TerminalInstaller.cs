@@ -319,8 +319,8 @@ namespace VisualConfigurator.Installation
                         "ForexCopier cannot get the access to the terminal folder{0}{1}Please move the terminal into another folder (for example to C:\\MT) and try again.",
                         ExpertData.MtPath, Environment.NewLine);
 
-                var beautifulMessage = NorraLio.Lib.Localizator.Localizator.Instance.GetPhrase(LComponent.Configurator, message);
-                new MagicMB(beautifulMessage,
+                var localizedMessage = NorraLio.Lib.Localizator.Localizator.Instance.GetPhrase(LComponent.Configurator, message);
+                new MagicMB(localizedMessage,
                 @"Access is denied", MessageType.Warning, LComponent.Configurator).Show();
             }
         }

@@ -161,8 +161,8 @@ namespace VisualConfigurator.Forms.VisualExperts
             string question = Localizator.Instance.GetPhrase(136, "Are you sure that you want to exclude") + $" \"{ExpertData.NameInScheme}\" " 
                 + Localizator.Instance.GetPhrase(137, "account from copying scheme?");
 
-            var mesTxt = new MagicMB(question, "", MessageType.Information, -1, false);
-            var result = mesTxt.AskYesNo();
+            var messageBox = new MagicMB(question, "", MessageType.Information, -1, false);
+            var result = messageBox.AskYesNo();
             if (result == DialogResult.Yes)
             {
                 // For a receiver, its entry is also removed from every source's Receivers by Guid.

@@ -39,9 +39,9 @@ namespace VisualConfigurator.Installation.InstallationActions
         /// </summary>
         protected void AppendChildNodeToSettingsFile(XmlDocument document, string nodeName, string innerValue)
         {
-            XmlElement viProperty = document.CreateElement(nodeName);
-            viProperty.InnerText = innerValue;
-            document.DocumentElement.AppendChild(viProperty);
+            XmlElement element = document.CreateElement(nodeName);
+            element.InnerText = innerValue;
+            document.DocumentElement.AppendChild(element);
         }
 
         protected void AppendChildNodeToSettingsFile(XmlDocument document, string nodeName, bool innerValue)

@@ -92,13 +92,13 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
             _aliasControlsList.Add(newSymbolNameControl);
         }
 
-        private void AddControlBeforeLink(Control newEqualsLabel)
+        private void AddControlBeforeLink(Control control)
         {
-            flpSymbolMappings.Controls.Add(newEqualsLabel);
+            flpSymbolMappings.Controls.Add(control);
             // Add appends at the end, so the new control then takes the link's index, which pushes
             // the link one place right. Example: link at 2, new control added at 3, moved to 2,
             // link now 3. The link always stays last.
-            flpSymbolMappings.Controls.SetChildIndex(newEqualsLabel, 
+            flpSymbolMappings.Controls.SetChildIndex(control, 
                 flpSymbolMappings.Controls.GetChildIndex(linkAddAlias));
         }
 
