@@ -116,7 +116,7 @@ namespace CommonLib.UI
 				}
 				lock (country)
 				{
-					country = Regex.Match(result, @"(?<=(<h3(.*)/>))(.*)(?=(</h3>))").Value.Trim().Trim().Trim(',').Trim();
+					country = Regex.Match(result, @"(?<=(<h3(.*)/>))(.*)(?=(</h3>))").Value.Trim().Trim(',').Trim();
 				}
 			}
 			catch (Exception)

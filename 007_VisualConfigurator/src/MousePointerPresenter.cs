@@ -38,7 +38,7 @@ namespace VisualConfigurator
         public Point GetArrowPoint([NotNull]Control parent)
         {
             // MousePosition is in screen coordinates; convert it to the parent's client space
-            // before ArrowManager adjusts it.
+            // before SchemeManager adjusts it.
             Point point = parent.PointToClient(Control.MousePosition);
             point = SchemeManager.Instance.GetArrowPoint(point);
             return point;

@@ -157,7 +157,7 @@ namespace VisualConfigurator.Managers
 			if (leftControl is VisualProvider)
 				return leftControl;
 			if (rightControl is VisualProcessor)
-				return rightControl as VisualProcessor;
+				return rightControl;
 			return null;
 		}
 
@@ -655,7 +655,7 @@ namespace VisualConfigurator.Managers
 
 			var receiverInfoForSource = new ReceiverInfoForSource { Guid = receiverSide.ExpertData.Guid, ReceiverLotMultiplier = 1 };
 			sourceData.Receivers.Add(receiverInfoForSource);
-			if (ContainsLoopback(sourceSide.ExpertData as SourceData, receiverSide.ExpertData))
+			if (ContainsLoopback(sourceData, receiverSide.ExpertData))
 			{
 				// The loop message is shown only after the receiver entry has been rolled back.
 				sourceData.Receivers.Remove(receiverInfoForSource);

@@ -42,7 +42,7 @@ namespace VisualConfigurator.SerializeData
 
         public Object Clone()
         {
-            return new ReceiverInfoForSource { Guid = new Guid(Guid.ToByteArray()), ReceiverLotMultiplier = ReceiverLotMultiplier };
+            return new ReceiverInfoForSource { Guid = Guid, ReceiverLotMultiplier = ReceiverLotMultiplier };
         }
 
 

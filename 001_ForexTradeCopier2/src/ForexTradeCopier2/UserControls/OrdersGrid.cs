@@ -451,7 +451,7 @@ namespace ForexTradeCopier2.UserControls
             const int INT_MARKER = 100;
             int visiblePosition = INT_MARKER;
             // Only the first moved header is synced.
-            string key = e.ColumnHeaders[0].Column.Key.ToString();
+            string key = e.ColumnHeaders[0].Column.Key;
             UltraGridBand masterBand = gridOrders.DisplayLayout.Bands[bandIndex];
             UltraGridBand detailBand = gridOrders.DisplayLayout.Bands[childBandIndex];
             // The key is matched against band 0 by name only, not by the band the moved header

@@ -88,7 +88,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators
             var controlsOfType = VisualConfiguratorUtils.GetAllControlsOfType<T>(ParentForm);
             if (controlsOfType.Count > 0)
             {
-                var tabPage = VisualConfiguratorUtils.GetParentControlOfType<TabPage>(controlsOfType[0]) as TabPage;
+                var tabPage = VisualConfiguratorUtils.GetParentControlOfType<TabPage>(controlsOfType[0]);
                 if (tabPage != null)
                 {
                     var tabControl = VisualConfiguratorUtils.GetParentControlOfType<TabControl>(tabPage);

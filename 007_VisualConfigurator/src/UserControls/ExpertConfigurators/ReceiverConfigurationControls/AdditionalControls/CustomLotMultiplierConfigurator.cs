@@ -423,7 +423,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
             else if (rd.RiskPercentage > 0)
             {
                 rbUseRiskManagement.Checked = true;
-                nudRiskPercentageValue.Value = (decimal)rd.RiskPercentage;
+                nudRiskPercentageValue.Value = rd.RiskPercentage;
             }
             else if ((rd.UseFixedLot) && (rd.LotSize > 0))
             {
@@ -519,7 +519,7 @@ namespace VisualConfigurator.UserControls.ExpertConfigurators.ReceiverConfigurat
             }
             if (rbUseRiskManagement.Checked)
             {
-                if (nudRiskPercentageValue.Value < (decimal)0.01)
+                if (nudRiskPercentageValue.Value < 0.01m)
                 {
                     return false;
                 }
