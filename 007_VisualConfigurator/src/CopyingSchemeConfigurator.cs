@@ -850,26 +850,8 @@ namespace VisualConfigurator
         {
             foreach (var expert in SchemeManager.Instance.GetAllExpertData())
             {
-                bool isOpen = false;
                 var mtPath = Path.Combine(expert.MtPath, "terminal.exe");
-                foreach (var item in Process.GetProcessesByName("terminal"))
-                {
-                    try
-                    {
-                        if (item.MainModule.FileName.Equals(mtPath))
-                        {
-                            isOpen = true;
-                        }
-                    }
-                    catch (ThreadAbortException)
-                    {
-                        throw;
-                    }
-                    catch (Exception ex)
-                    {
-                        Logger.Instance.LogException(ex, "");
-                    }
-                }
+                bool isOpen = GetMtProcessesByPath(mtPath).Count > 0;
                 // A terminal is started only if no running "terminal" process has this exact
                 // executable path.
                 if (!isOpen)
