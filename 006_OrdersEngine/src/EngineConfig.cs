@@ -159,20 +159,13 @@ public class EngineConfig
 
 			if (value != null)
 			{
-				try
-				{
-					SetParameterValue(MtFolderCountParameterName, value.Count.ToString());
+				SetParameterValue(MtFolderCountParameterName, value.Count.ToString());
 
-					// Each entry saves the file separately. For example, 3 folders means 4 saves
-					// including the count.
-					for (int i = 0; i < value.Count; ++i)
-					{
-						SetParameterValue(MtFolderParameterName + i, value[i]);
-					}
-				}
-				catch(Exception)
+				// Each entry saves the file separately. For example, 3 folders means 4 saves
+				// including the count.
+				for (int i = 0; i < value.Count; ++i)
 				{
-					throw;
+					SetParameterValue(MtFolderParameterName + i, value[i]);
 				}
 			}
 		}
