@@ -290,8 +290,8 @@ namespace VisualConfigurator
                     {
                         var arrow = a;
 
-                        var startVec = a.StartingPoint as VisualExpertConfigurator;
-                        var endVec = a.EndPoint as VisualExpertConfigurator;
+                        var startVec = SchemeManager.Instance.GetControlByGuid(a.StartPointGuid);
+                        var endVec = SchemeManager.Instance.GetControlByGuid(a.EndPointGuid);
 
                         if (startVec != null)
                         {
