@@ -324,6 +324,7 @@ namespace VisualConfigurator.SerializeData
                 UseSpreadsInReverseMode == it.UseSpreadsInReverseMode &&
                 StopLossPips == it.StopLossPips &&
                 TakeProfitPips == it.TakeProfitPips &&
+                UseMaxLotSum == it.UseMaxLotSum &&
                 MaxLotSum == it.MaxLotSum &&
                 CopyExactCommentsFromMaster == it.CopyExactCommentsFromMaster &&
                 ReplaceCommentWith == it.ReplaceCommentWith &&
