@@ -206,9 +206,13 @@ namespace VisualConfigurator.Forms
         }
         #endregion
 
+        /// <summary>
+        /// Show has already shown the first page, so this shows it only when none is shown yet.
+        /// </summary>
         private void Tip_Shown(object sender, EventArgs e)
         {
-            ShowNextPage();
+            if (CurrentPageNumber == -1)
+                ShowNextPage();
         }
 
         /// <summary>
